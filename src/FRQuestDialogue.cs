@@ -5,7 +5,7 @@ using UnityEngine;
 /// array dl, and GetEventText overrides its method. Each scene is picked by its integer id and
 /// written into dl from index 0 upward, one spoken line per slot, in the order the lines are shown.
 /// </summary>
-public class FRQuestDialogue : QuestDialogue
+public partial class FRQuestDialogue : QuestDialogue
 {
         /// <summary>
         /// Returns the same dl array it fills, not a new one, so callers get the shared array. No

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Has no fields or methods, so attaching it to an object adds no behaviour.
 /// </summary>
-public class LayoutCreator : MonoBehaviour
+public partial class LayoutCreator : MonoBehaviour
 {
 
 }

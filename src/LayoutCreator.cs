@@ -15,4 +15,8 @@ public partial class LayoutCreator : MonoBehaviour
     {
         
     }
+
+    public void SetUpGrids(int id, Dungeon dgn, DungeonSettings settings)
+    {
+    }
 }

@@ -38,7 +38,7 @@ public class NpcDialogue : MonoBehaviour
 	/// len entries, the copy throws IndexOutOfRangeException. A negative len throws when the array
 	/// is allocated, and len 0 gives an empty fl.
 	/// </summary>
-	public virtual void SetFaceLines(int len, int[] faces)
+	public virtual void SetFaceLines(int len, params int[] faces)
 	{
 		// A new array is made on every call rather than reusing the old one. Any reference to the
 		// previous fl is left pointing at the previous section's faces.

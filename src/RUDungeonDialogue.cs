@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Linq;
 using UnityEngine.Events;
 
-using AlpacaSound.IEChainNS;// is used to process ienumerators in order from a single coroutine
 
 /// <summary>
 /// Russian-language lines for the dungeon situations, overriding the DungeonDialogue texts. Each

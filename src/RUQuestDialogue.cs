@@ -4,7 +4,7 @@ using UnityEngine;
 /// Russian lines for each story event, picked by id in GetEventText. The class declares no fields
 /// of its own, and every branch writes into dl.
 /// </summary>
-public class RUQuestDialogue : QuestDialogue
+public partial class RUQuestDialogue : QuestDialogue
 {
     /// <summary>
     /// Writes the lines for event id into dl, always starting at index 0 with no gaps, then returns

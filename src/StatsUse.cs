@@ -91,13 +91,13 @@ public class StatsUse : MonoBehaviour
         }
         if (gotId == 213)
         {
-            PlayerArm raygun = stg.party.players[useOn].GetEquipItem();
+            EquipItem raygun = stg.party.players[useOn].GetEquipItem();
             raygun.UpgradeDaisyGun(stg);
             stg.sfx.PlaySound(4);
         }
         if (gotId == 215)
         {
-            PlayerArm arm = stg.party.players[useOn].GetEquipItem();
+            EquipItem arm = stg.party.players[useOn].GetEquipItem();
             arm.UpgradeHerbertSkill();
             stg.sfx.PlaySound(4);
         }

@@ -78,6 +78,7 @@ public class TitlePage : MonoBehaviour
         INTROSCENE,
         MAINPAGE,
         GAMELOADING,
+        NULLSTATE,
     }
     // Start is called before the first frame update
     void Start()

@@ -1,0 +1,12 @@
+namespace Host
+{
+    /// <summary>A map scene (LunarPlace, Moon, ...).</summary>
+    public static class MapScene
+    {
+        public static void Build(string scene)
+        {
+            Player.Build();
+            TitleScene.Services();
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using UnityEngine;
+
+/// <summary>
+/// English text for items, magic, enemies, enemy skills and interface words. LanguageManager
+/// hands this (or one of the language classes built on it) to the screens as ides.
+/// </summary>
+public class ItemDescription : MonoBehaviour
+{
+    /// <summary>
+    /// Interface words by number, 1 to 31. Any other number returns "".
+    /// </summary>
+    public virtual string GetTextByNumber(int n)
+    {
+        switch (n)
+        {
+            // 1 to 9 are the stat upgrade hints (StatsUse), one per row of upgrade tiles.
+            case 1:
+                return "Increase ATK";
+            case 2:
+                return "Increase DEF";
+            case 3:
+                return "Increase INT";
+            case 4:
+                return "Increase SPD";
+            case 5:
+                return "Increase Fire Resistance";
+            case 6:
+                return "Increase Electric Resistance";
+            case 7:
+                return "Increase Psi Resistance";
+            case 8:
+                return "Increase Max HP";
+            case 9:
+                return "Increase Max MP";
+            // Chests put the item name or the cash after this word.
+            case 10:
+                return "Found";
+            case 11:
+                return "Cancel";
+            // Battle start message, then the five battle commands and the controls bar.
+            case 12:
+                return "Battle Start!";
+            case 13:
+                return "Attack";
+            case 14:
+                return "Magic";
+            case 15:
+                return "Item";
+            case 16:
+                return "Parry";
+            case 17:
+                return "Run";
+            case 18:
+                return "Use the [SPACE BAR] and [Arrow Keys] / [W] [D] [S] [A] to Make a Selection";
+            // 19 to 22 are the labels of the options bar on the map.
+            case 19:
+                return "[SPACE BAR] Talk / Search";
+            case 20:
+                return "[ESC] Menu";
+            case 21:
+                return "[E] Journal";
+            case 22:
+                return "[0] Mute Music";
+            // 23 to 31 are the storage screen: speech bubbles, the two top tiles and the hints.
+            case 23:
+                return "Inventory";
+            case 24:
+                return "Storage";
+            case 25:
+                return "Leave the Storage Room";
+            case 26:
+                return "Switch Between Daisy and Herbert";
+            case 27:
+                return "Put Daisy's Item in Storage";
+            case 28:
+                return "Put Herbert's Item in Storage";
+            case 29:
+                return "Give to Daisy";
+            case 30:
+                return "Give to Herbert";
+            case 31:
+                return "Empty";
+            default:
+                return "";
+        }
+    }
+
+    /// <summary>
+    /// Returns { name, description } from the item catalogue.
+    /// </summary>
+    public virtual string[] GetItemInfo(int itemId)
+    {
+        PlayerItem item = new PlayerItem(itemId);
+        return new string[] { item.itemName, item.description };
+    }
+
+    /// <summary>
+    /// Returns { name, description } from the magic catalogue. Ids with no name give "" so callers
+    /// can still call ToUpper on it.
+    /// </summary>
+    public virtual string[] GetMagicInfo(int magicId)
+    {
+        Magic magic = new Magic(magicId);
+        string magicName = magic.magicName;
+        if (magicName == null)
+        {
+            magicName = "";
+        }
+        return new string[] { magicName, magic.description };
+    }
+
+    /// <summary>
+    /// The name EnemyCreation.CreateEnemy gives this id. CreateEnemy also sets stats, animator and
+    /// scaling, so it runs on a throwaway enemy that is destroyed straight after; only the name is
+    /// kept. Its scaling reads the party through the battle's state machine, so this is for battle.
+    /// </summary>
+    public virtual string GetEnemyName(int enemyId)
+    {
+        GameObject temp = new GameObject("EnemyNameLookup");
+        Enemy enemy = temp.AddComponent<Enemy>();
+        enemy.anim = temp.AddComponent<Animator>();
+        enemy.turn = FindFirstObjectByType<TurnBasedCombatStateMachine>();
+        EnemyCreation creation = temp.AddComponent<EnemyCreation>();
+        creation.enemy = enemy;
+        creation.CreateEnemy(enemyId);
+        string enemyName = enemy.enemyName;
+        Destroy(temp);
+        return enemyName;
+    }
+
+    /// <summary>
+    /// The name EnemySkillSetup.SetEnemySkillInfo gives this id. That method spawns the skill's
+    /// effects, so it is not run again: the name is read off the battle's EnemySkill, which has just
+    /// run the skill. Gives "" if that skill is not the one asked for.
+    /// </summary>
+    public virtual string GetEnemySkillName(int skillId)
+    {
+        EnemySkill skill = FindFirstObjectByType<EnemySkill>();
+        if (skill != null && skill.GetId() == skillId)
+        {
+            return skill.skillName;
+        }
+        return "";
+    }
+}

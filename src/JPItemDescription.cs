@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// Japanese item text: none exists in the first commit, so this inherits the English from ItemDescription.
+public class JPItemDescription : ItemDescription
+{
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows the buttons the room offers.
+/// </summary>
+public class RoomSettings : MonoBehaviour
+{
+    public void SetButtons()
+    {
+    }
+}

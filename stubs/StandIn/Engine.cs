@@ -1,0 +1,526 @@
+// Stand-in for the Unity engine's player loop (not Unity's code): the one world of objects, the
+// frame step (Start, triggers, Update, coroutines, timers, destroys, scene loads), as plainly as
+// the game's scripts need it. The host drives it; see README.md.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace StandIn
+{
+    public static class Engine
+    {
+        public const float FrameStep = 1f / 60f;
+
+        internal static readonly List<GameObject> Objects = new List<GameObject>();
+        private static readonly List<Coroutine> coroutines = new List<Coroutine>();
+        private static readonly List<Timer> timers = new List<Timer>();
+        private static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
+        private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+        private static bool loading;
+        private static readonly List<Component> pendingAwake = new List<Component>();
+        private static string pendingScene;
+
+        /// <summary>Builds the named scene's objects; set by the host.</summary>
+        public static Action<string> SceneBuilder;
+
+        /// <summary>True once Application.Quit was called.</summary>
+        public static bool QuitRequested;
+
+        public static int FrameCount { get; private set; }
+
+        /// <summary>The exceptions the game's scripts threw; as in Unity, each is logged and play
+        /// goes on.</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
+
+        internal static void Report(Exception e)
+        {
+            Errors.Add(e);
+            Console.Error.WriteLine("[error] " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
+        }
+
+        internal static void Safely(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                Report(e);
+            }
+        }
+
+        private class Timer
+        {
+            public double due;
+            public Object owner;
+            public Action action;
+        }
+
+        /// <summary>Empties the world, as a fresh start of play does.</summary>
+        public static void Reset()
+        {
+            foreach (GameObject go in Objects.ToList())
+            {
+                go.destroyed = true;
+                foreach (Component c in go.components)
+                {
+                    c.destroyed = true;
+                }
+            }
+            Objects.Clear();
+            coroutines.Clear();
+            timers.Clear();
+            touching.Clear();
+            pendingAwake.Clear();
+            pendingScene = null;
+            loading = false;
+            QuitRequested = false;
+            Errors.Clear();
+            FrameCount = 0;
+            Time.time = 0f;
+            UnityEngine.SceneManagement.SceneManager.activeName = "";
+            Keyboard.current.Reset();
+            UnityEngine.InputSystem.InputAction.all.Clear();
+            Resources.Reset();
+            UnityEngine.EventSystems.EventSystem.current = null;
+            SteamManager.initialized = true;
+        }
+
+        /// <summary>Loads a scene at once: what SceneManager.LoadScene does at the end of a frame.</summary>
+        public static void LoadScene(string name)
+        {
+            foreach (GameObject go in Objects.ToList())
+            {
+                if (!go.destroyed && go.transform.parent == null && !go.keptOnLoad)
+                {
+                    DestroyNow(go);
+                }
+            }
+            touching.RemoveWhere(p => p.Item1.destroyed || p.Item2.destroyed);
+            UnityEngine.SceneManagement.SceneManager.activeName = name;
+            loading = true;
+            try
+            {
+                SceneBuilder?.Invoke(name);
+            }
+            finally
+            {
+                loading = false;
+            }
+            foreach (Component c in pendingAwake.ToList())
+            {
+                if (!c.destroyed)
+                {
+                    WakeUp(c);
+                }
+            }
+            pendingAwake.Clear();
+        }
+
+        internal static void RequestScene(string name)
+        {
+            pendingScene = name;
+        }
+
+        /// <summary>Runs one frame of game time.</summary>
+        public static void Step()
+        {
+            FrameCount++;
+            Time.time += FrameStep;
+            foreach (MonoBehaviour m in Behaviours())
+            {
+                if (!m.started && m.isActiveAndEnabled)
+                {
+                    m.started = true;
+                    Send(m, "Start");
+                }
+            }
+            Physics();
+            foreach (MonoBehaviour m in Behaviours())
+            {
+                if (m.started && m.isActiveAndEnabled)
+                {
+                    Send(m, "Update");
+                }
+            }
+            foreach (Coroutine c in coroutines.ToList())
+            {
+                if (!c.done && !c.owner.destroyed && c.owner.gameObject.activeInHierarchy)
+                {
+                    Tick(c);
+                }
+            }
+            coroutines.RemoveAll(c => c.done);
+            foreach (Timer t in timers.Where(t => t.due <= Time.time + 1e-6).ToList())
+            {
+                timers.Remove(t);
+                if (!(t.owner is null) && t.owner == null)
+                {
+                    continue;
+                }
+                Safely(t.action);
+            }
+            if (pendingScene != null)
+            {
+                string name = pendingScene;
+                pendingScene = null;
+                LoadScene(name);
+            }
+        }
+
+        private static List<MonoBehaviour> Behaviours()
+        {
+            List<MonoBehaviour> list = new List<MonoBehaviour>();
+            foreach (GameObject go in Objects.ToList())
+            {
+                if (!go.destroyed && go.activeInHierarchy)
+                {
+                    list.AddRange(go.components.OfType<MonoBehaviour>());
+                }
+            }
+            return list;
+        }
+
+        /// <summary>Calls a message method (public or not) if the component's class has one.</summary>
+        public static void Send(Component c, string message, params object[] args)
+        {
+            if (c.destroyed)
+            {
+                return;
+            }
+            MethodInfo m = Method(c.GetType(), message);
+            if (m != null)
+            {
+                try
+                {
+                    m.Invoke(c, m.GetParameters().Length == 0 ? null : args);
+                }
+                catch (TargetInvocationException e)
+                {
+                    Report(e.InnerException);
+                }
+            }
+        }
+
+        private static MethodInfo Method(Type type, string name)
+        {
+            if (!methods.TryGetValue((type, name), out MethodInfo found))
+            {
+                for (Type t = type; t != null && found == null; t = t.BaseType)
+                {
+                    found = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                        .FirstOrDefault(mi => mi.Name == name && mi.GetParameters().Length <= 1);
+                }
+                methods[(type, name)] = found;
+            }
+            return found;
+        }
+
+        internal static void Register(GameObject go)
+        {
+            Objects.Add(go);
+        }
+
+        internal static void ComponentAdded(Component c)
+        {
+            if (loading)
+            {
+                pendingAwake.Add(c);
+            }
+            else if (c is MonoBehaviour && c.gameObject.activeInHierarchy)
+            {
+                WakeUp(c);
+            }
+        }
+
+        private static void WakeUp(Component c)
+        {
+            if (c is MonoBehaviour m && !m.awoken && m.gameObject.activeInHierarchy)
+            {
+                m.awoken = true;
+                Send(m, "Awake");
+                if (m.enabled && !m.destroyed)
+                {
+                    Send(m, "OnEnable");
+                }
+            }
+        }
+
+        internal static List<MonoBehaviour> LiveBehaviours(GameObject go)
+        {
+            return go.transform.GetComponentsInChildren<MonoBehaviour>(false).Where(m => m.enabled).ToList();
+        }
+
+        internal static void ActivationChanged(GameObject go, List<MonoBehaviour> before)
+        {
+            if (loading)
+            {
+                return;
+            }
+            List<MonoBehaviour> after = LiveBehaviours(go);
+            foreach (MonoBehaviour m in before.Except(after))
+            {
+                coroutines.Where(c => c.owner == m).ToList().ForEach(c => c.Stop());
+                Send(m, "OnDisable");
+            }
+            foreach (MonoBehaviour m in go.transform.GetComponentsInChildren<MonoBehaviour>(false))
+            {
+                if (!m.awoken)
+                {
+                    WakeUp(m);
+                }
+                else if (m.enabled && !before.Contains(m))
+                {
+                    Send(m, "OnEnable");
+                }
+            }
+        }
+
+        internal static void EnabledChanged(Behaviour b)
+        {
+            if (loading || !(b is MonoBehaviour m) || !m.awoken || !m.gameObject.activeInHierarchy)
+            {
+                return;
+            }
+            Send(m, m.enabled ? "OnEnable" : "OnDisable");
+        }
+
+        internal static void ScheduleDestroy(Object obj, float delay)
+        {
+            timers.Add(new Timer { due = Time.time + delay, action = () => DestroyNow(obj) });
+        }
+
+        private static void DestroyNow(Object obj)
+        {
+            if (obj.destroyed)
+            {
+                return;
+            }
+            if (obj is GameObject go)
+            {
+                foreach (Transform child in go.transform.children.ToList())
+                {
+                    DestroyNow(child.gameObject);
+                }
+                foreach (Component c in go.components.ToList())
+                {
+                    DestroyComponent(c);
+                }
+                go.destroyed = true;
+                go.transform.parent?.children.Remove(go.transform);
+                Objects.Remove(go);
+            }
+            else if (obj is Component c)
+            {
+                DestroyComponent(c);
+                c.gameObject.components.Remove(c);
+            }
+        }
+
+        private static void DestroyComponent(Component c)
+        {
+            if (c is MonoBehaviour m && m.awoken && m.isActiveAndEnabled)
+            {
+                Send(m, "OnDisable");
+            }
+            c.destroyed = true;
+            coroutines.Where(r => r.owner == c).ToList().ForEach(r => r.Stop());
+        }
+
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            Coroutine c = new Coroutine(owner, routine);
+            coroutines.Add(c);
+            Tick(c);
+            return c;
+        }
+
+        private static void Tick(Coroutine c)
+        {
+            try
+            {
+                c.Tick();
+            }
+            catch (Exception e)
+            {
+                c.Stop();
+                Report(e);
+            }
+        }
+
+        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            coroutines.Where(c => c.owner == owner && c.Runs(routine)).ToList().ForEach(c => c.Stop());
+        }
+
+        internal static void Invoke(MonoBehaviour owner, string method, float delay)
+        {
+            timers.Add(new Timer { due = Time.time + delay, owner = owner, action = () => Send(owner, method) });
+        }
+
+        /// <summary>Runs an action after a delay of game time, while the owner lives.</summary>
+        public static void After(Object owner, float delay, Action action)
+        {
+            timers.Add(new Timer { due = Time.time + delay, owner = owner, action = action });
+        }
+
+        private static void Physics()
+        {
+            List<Rigidbody2D> bodies = Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList();
+            foreach (Rigidbody2D body in bodies)
+            {
+                body.transform.position += (Vector3)(body.linearVelocity * FrameStep);
+            }
+            List<Collider2D> colliders = Objects.Where(g => g.activeInHierarchy)
+                .SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
+            HashSet<(Collider2D, Collider2D)> now = new HashSet<(Collider2D, Collider2D)>();
+            foreach (Collider2D a in colliders)
+            {
+                Rigidbody2D body = a.GetComponentInParent<Rigidbody2D>();
+                if (body == null)
+                {
+                    continue;
+                }
+                foreach (Collider2D b in colliders)
+                {
+                    if (a == b || !(a.isTrigger || b.isTrigger) || b.GetComponentInParent<Rigidbody2D>() == body)
+                    {
+                        continue;
+                    }
+                    if (a.Overlaps(b))
+                    {
+                        now.Add(Order(a, b));
+                    }
+                }
+            }
+            foreach ((Collider2D, Collider2D) pair in touching.Where(p => !now.Contains(p)).ToList())
+            {
+                touching.Remove(pair);
+                TriggerMessage("OnTriggerExit2D", pair.Item1, pair.Item2);
+            }
+            foreach ((Collider2D, Collider2D) pair in now)
+            {
+                bool entered = touching.Add(pair);
+                TriggerMessage(entered ? "OnTriggerEnter2D" : "OnTriggerStay2D", pair.Item1, pair.Item2);
+            }
+        }
+
+        private static (Collider2D, Collider2D) Order(Collider2D a, Collider2D b)
+        {
+            return a.GetHashCode() <= b.GetHashCode() ? (a, b) : (b, a);
+        }
+
+        private static void TriggerMessage(string message, Collider2D a, Collider2D b)
+        {
+            foreach (MonoBehaviour m in a.gameObject.components.OfType<MonoBehaviour>().ToList())
+            {
+                if (m.isActiveAndEnabled && !b.destroyed)
+                {
+                    Send(m, message, b);
+                }
+            }
+            foreach (MonoBehaviour m in b.gameObject.components.OfType<MonoBehaviour>().ToList())
+            {
+                if (m.isActiveAndEnabled && !a.destroyed)
+                {
+                    Send(m, message, a);
+                }
+            }
+        }
+
+        /// <summary>Copies a GameObject (or a component's GameObject) with its children and the
+        /// field values of their components; references inside the copied tree point at the
+        /// copies, as Unity's Instantiate does.</summary>
+        internal static Object Clone(Object original)
+        {
+            GameObject source = original as GameObject ?? ((Component)original).gameObject;
+            Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
+            bool wasLoading = loading;
+            loading = true;
+            GameObject copy;
+            try
+            {
+                copy = CloneTree(source, null, map);
+                foreach (KeyValuePair<Object, Object> pair in map.Where(p => p.Key is Component && !(p.Key is Transform)).ToList())
+                {
+                    CopyFields((Component)pair.Key, (Component)pair.Value, map);
+                }
+            }
+            finally
+            {
+                loading = wasLoading;
+            }
+            if (!loading)
+            {
+                foreach (Component c in copy.GetComponentsInChildren<MonoBehaviour>(true).ToList())
+                {
+                    pendingAwake.Remove(c);
+                    WakeUp(c);
+                }
+            }
+            return original is GameObject ? copy : map[original];
+        }
+
+        private static GameObject CloneTree(GameObject source, Transform parent, Dictionary<Object, Object> map)
+        {
+            GameObject copy = new GameObject(source.name);
+            copy.tag = source.tag;
+            copy.activeSelfFlag = source.activeSelfFlag;
+            map[source] = copy;
+            map[source.transform] = copy.transform;
+            if (parent != null)
+            {
+                copy.transform.SetParent(parent);
+            }
+            copy.transform.localPosition = source.transform.localPosition;
+            copy.transform.localScale = source.transform.localScale;
+            copy.transform.rotation = source.transform.rotation;
+            foreach (Component c in source.components.Where(c => !(c is Transform)))
+            {
+                map[c] = copy.AddComponent(c.GetType());
+            }
+            foreach (Transform child in source.transform.children.ToList())
+            {
+                CloneTree(child.gameObject, copy.transform, map);
+            }
+            return copy;
+        }
+
+        private static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
+        {
+            for (Type t = from.GetType(); t != typeof(Component) && t != typeof(Object); t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (f.DeclaringType.Namespace == "StandIn" || f.Name == "awoken" || f.Name == "started")
+                    {
+                        continue;
+                    }
+                    object value = f.GetValue(from);
+                    if (value is Object o && map.TryGetValue(o, out Object mapped))
+                    {
+                        value = mapped;
+                    }
+                    else if (value is Array array)
+                    {
+                        Array copy = (Array)array.Clone();
+                        for (int i = 0; i < copy.Length; i++)
+                        {
+                            if (copy.GetValue(i) is Object e && map.TryGetValue(e, out Object me))
+                            {
+                                copy.SetValue(me, i);
+                            }
+                        }
+                        value = copy;
+                    }
+                    f.SetValue(to, value);
+                }
+            }
+        }
+    }
+}
