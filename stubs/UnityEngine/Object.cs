@@ -363,10 +363,12 @@ namespace UnityEngine
             return children.ToList().GetEnumerator();
         }
 
+        /// <summary>Called on an inactive object, the search takes that object and all below
+        /// it, as Unity's does; on an active one it skips inactive children unless asked.</summary>
         internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             List<T> found = new List<T>();
-            Collect(found, includeInactive);
+            Collect(found, includeInactive || !gameObject.activeInHierarchy);
             return found.ToArray();
         }
 
