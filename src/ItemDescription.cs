@@ -110,36 +110,27 @@ public class ItemDescription : MonoBehaviour
     }
 
     /// <summary>
-    /// The name EnemyCreation.CreateEnemy gives this id. CreateEnemy also sets stats, animator and
-    /// scaling, so it runs on a throwaway enemy that is destroyed straight after; only the name is
-    /// kept. Its scaling reads the party through the battle's state machine, so this is for battle.
+    /// The name EnemyCreation.CreateEnemy gave the battle's enemy of this id; EnemySetup asks for it
+    /// right after creating that enemy.
     /// </summary>
     public virtual string GetEnemyName(int enemyId)
     {
-        GameObject temp = new GameObject("EnemyNameLookup");
-        Enemy enemy = temp.AddComponent<Enemy>();
-        enemy.anim = temp.AddComponent<Animator>();
-        enemy.turn = FindFirstObjectByType<TurnBasedCombatStateMachine>();
-        EnemyCreation creation = temp.AddComponent<EnemyCreation>();
-        creation.enemy = enemy;
-        creation.CreateEnemy(enemyId);
-        string enemyName = enemy.enemyName;
-        Destroy(temp);
-        return enemyName;
+        foreach (Enemy enemy in FindFirstObjectByType<TurnBasedCombatStateMachine>().enemy)
+        {
+            if (enemy.id == enemyId)
+            {
+                return enemy.enemyName;
+            }
+        }
+        return "";
     }
 
     /// <summary>
-    /// The name EnemySkillSetup.SetEnemySkillInfo gives this id. That method spawns the skill's
-    /// effects, so it is not run again: the name is read off the battle's EnemySkill, which has just
-    /// run the skill. Gives "" if that skill is not the one asked for.
+    /// The name EnemySkillSetup.SetEnemySkillInfo gave the battle's EnemySkill, which asks for it
+    /// right after running that skill.
     /// </summary>
     public virtual string GetEnemySkillName(int skillId)
     {
-        EnemySkill skill = FindFirstObjectByType<EnemySkill>();
-        if (skill != null && skill.GetId() == skillId)
-        {
-            return skill.skillName;
-        }
-        return "";
+        return FindFirstObjectByType<EnemySkill>().skillName;
     }
 }

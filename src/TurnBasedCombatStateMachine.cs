@@ -248,6 +248,8 @@ public class TurnBasedCombatStateMachine : MonoBehaviour
       party = FindFirstObjectByType<PartyInfo>();
       accEffect = FindFirstObjectByType<AccessoryEffect>();
       enemies = FindFirstObjectByType<EnemySetup>();
+      // The EnemySetup on the kept player looked up its state machine in its own Start, in the scene where it was made
+      enemies.turn = this;
       myController = FindFirstObjectByType<PlayerController>();
  
       LanguageManager lm = FindFirstObjectByType<LanguageManager>();
