@@ -29,6 +29,7 @@ namespace Tests
         {
             using Play play = Battle(2, 1);
             Party.players[0].exp = 49;
+            Turn.GetEnemy(1).itemDropChance = 200;
             int money = Party.money;
             play.Game.Do("space wait 2.5");
             Enemy enemy = Turn.GetEnemy(1);
@@ -40,7 +41,8 @@ namespace Tests
             play.Game.Do("right space space down space wait 2.5 wait 2.5");
             Assert.True(play.Saw("topMessage: Stun Gun"));
             Assert.Equal(mp - 12, Party.players[0].mp);
-            Assert.True(play.Saw("endText: Victory! / Brain Cluster is defeated: 6 EXP /  / Found $2 / Daisy gained a level!"));
+            Assert.True(play.Saw("endText: Victory! / Brain Cluster is defeated: 6 EXP /  / Found $2 / Daisy gained a level! / Found Bandage"));
+            Assert.Contains(Party.players[1].items, i => i?.itemId == 200);
             Assert.Equal(money + 2, Party.money);
             Assert.Equal(2, Party.players[0].level);
             play.NoErrors();
@@ -68,6 +70,65 @@ namespace Tests
             play.NoErrors();
             play.Game.Do("space wait 1");
             Assert.True(play.Saw("[scene] LunarPlace"));
+        }
+
+        [Fact]
+        public void MagicNeedsItsMpThenHitsEveryEnemy()
+        {
+            using Play play = Battle(4, 1);
+            Party.players[0].mp = 16;
+            play.Game.Do("right space right right space");
+            Assert.False(play.Saw("Target1 label: All"));
+            Assert.Equal(16, Party.players[0].mp);
+            Party.players[0].mp = 17;
+            play.Game.Do("right right space down space wait 2.5");
+            Assert.True(play.Saw("topMessage: Spray N' Pray"));
+            Assert.Equal(0, Party.players[0].mp);
+            Assert.All(Turn.enemy, e => Assert.True(e.hp < e.maxHp));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void ItemRevivesHerbertThenHisSpellHealsDaisy()
+        {
+            using Play play = Battle(2, 1);
+            Party.players[0].hp = 50;
+            Party.players[1].hp = 0;
+            play.Game.Do("right right space down down right right right space down down space wait 2.5");
+            Assert.True(play.Saw("topMessage: Spare Battery"));
+            Assert.True(play.Saw("heroLabel2: " + Party.players[1].hp));
+            play.Game.Do("right space right right space down space wait 2.5");
+            Assert.True(play.Saw("topMessage: First Aid"));
+            Assert.True(play.Saw("heroLabel1: " + (Party.players[0].hp - 50)));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void ParryBlocksAndRestoresMp()
+        {
+            using Play play = Battle(2, 1);
+            Party.players[0].mp = 10;
+            play.Game.Do("right right right space");
+            Assert.Equal(10 + Party.players[0].maxMp / 10, Party.players[0].mp);
+            Assert.True(Turn.GetStatusEffect(0).GetEffectNumber(13) > 0);
+            Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE2, Turn.GetBattleState());
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void RunIsRefusedInAnEventBattleAndAFailedRunUsesTheTurn()
+        {
+            using Play play = Battle(2, 1);
+            Party.battle[4] = 10;
+            play.Game.Do("right right right right space");
+            Assert.True(Turn.fsx.musicTracks[6].isPlaying);
+            Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE1, Turn.GetBattleState());
+            Party.battle[4] = 0;
+            Random.InitState(3);
+            play.Game.Do("right right right right space");
+            Assert.False(Turn.GetEndBattle().runSuccess);
+            Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE2, Turn.GetBattleState());
+            play.NoErrors();
         }
     }
 }
