@@ -7,6 +7,7 @@ using System.Reflection;
 using StandIn;
 using UnityEngine;
 using UnityEngine.UI;
+using Object = UnityEngine.Object;
 
 namespace Host
 {
@@ -27,6 +28,7 @@ namespace Host
         };
 
         private readonly TextWriter output;
+        private bool arrived;
         private readonly Dictionary<Text, string> shown = new Dictionary<Text, string>();
         private readonly Dictionary<GameObject, bool> visible = new Dictionary<GameObject, bool>(ReferenceEqualityComparer.Instance);
         private readonly Dictionary<Text, (string, int)> changing = new Dictionary<Text, (string, int)>();
@@ -44,8 +46,9 @@ namespace Host
             get { return !Engine.QuitRequested; }
         }
 
-        /// <summary>Starts a fresh world at the scene, as Unity's play mode does.</summary>
-        public void Start(string scene)
+        /// <summary>Starts a fresh world at the scene, as Unity's play mode does; a map scene
+        /// starts at the start point given, or at its first.</summary>
+        public void Start(string scene, string startPoint = null)
         {
             Engine.Reset();
             UnityEngine.Random.InitState(Environment.TickCount);
@@ -57,6 +60,14 @@ namespace Host
             changing.Clear();
             Engine.SceneBuilder = Build;
             Engine.LoadScene(scene);
+            if (MapScene.StartPoints.TryGetValue(scene, out string labels))
+            {
+                Object.FindFirstObjectByType<PlayerController>().startPoint = startPoint ?? labels.Split(' ')[0];
+            }
+            else if (startPoint != null)
+            {
+                Object.FindFirstObjectByType<PlayerController>().startPoint = startPoint;
+            }
         }
 
         private void Build(string scene)
@@ -67,6 +78,7 @@ namespace Host
             visible.Clear();
             Kit.Watched.Clear();
             Scenes.Build(scene);
+            arrived = true;
         }
 
         /// <summary>Plays one line of words: key names, "hold KEY SECONDS", "wait SECONDS", "quit".</summary>
@@ -124,8 +136,28 @@ namespace Host
             for (int i = 0; i < count && Running; i++)
             {
                 Engine.Step();
+                if (arrived)
+                {
+                    arrived = false;
+                    Arrival();
+                }
                 Watch();
             }
+        }
+
+        /// <summary>Prints where the player stands after a scene's first frame, and the start
+        /// point there if any.</summary>
+        private void Arrival()
+        {
+            PlayerController player = Object.FindFirstObjectByType<PlayerController>();
+            if (player == null)
+            {
+                return;
+            }
+            Vector3 at = player.transform.position;
+            PlayerStartPoint point = ((PlayerStartPoint[])Resources.FindObjectsOfTypeAll(typeof(PlayerStartPoint)))
+                .FirstOrDefault(p => p.gameObject != player.gameObject && p.transform.position == at && p.pointName == player.startPoint);
+            Print("[player] at " + (point != null ? point.pointName + " " : "") + at);
         }
 
         private void Watch()

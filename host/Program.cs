@@ -2,14 +2,14 @@ using System;
 
 namespace Host
 {
-    /// <summary>Starts the game at TitlePage, or at the scene named as the argument, and plays
-    /// the words read from standard input.</summary>
+    /// <summary>Starts the game at TitlePage, or at the scene named as the first argument (with
+    /// the start point named as the second), and plays the words read from standard input.</summary>
     public static class Program
     {
         public static int Main(string[] args)
         {
             Game game = new Game(Console.Out);
-            game.Start(args.Length > 0 ? args[0] : "TitlePage");
+            game.Start(args.Length > 0 ? args[0] : "TitlePage", args.Length > 1 ? args[1] : null);
             string line;
             while (game.Running && (line = Console.ReadLine()) != null)
             {

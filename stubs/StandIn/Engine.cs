@@ -39,6 +39,11 @@ namespace StandIn
         internal static void Report(Exception e)
         {
             Errors.Add(e);
+            string where = e.StackTrace?.Split('\n').FirstOrDefault()?.Trim();
+            if (Errors.Take(Errors.Count - 1).Any(o => o.Message == e.Message && o.StackTrace?.Split('\n').FirstOrDefault()?.Trim() == where))
+            {
+                return;
+            }
             Console.Error.WriteLine("[error] " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
         }
 
@@ -226,8 +231,37 @@ namespace StandIn
             Objects.Add(go);
         }
 
+        /// <summary>As Unity's serializer does for a script in a scene, gives its serialized
+        /// string, array and list fields that are still null an empty value.</summary>
+        private static void Serialize(Component c)
+        {
+            for (Type t = c.GetType(); t != null && t.Assembly != typeof(Engine).Assembly; t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if ((!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) || f.IsInitOnly || f.GetValue(c) != null)
+                    {
+                        continue;
+                    }
+                    if (f.FieldType == typeof(string))
+                    {
+                        f.SetValue(c, "");
+                    }
+                    else if (f.FieldType.IsArray)
+                    {
+                        f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+                    }
+                    else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    {
+                        f.SetValue(c, Activator.CreateInstance(f.FieldType));
+                    }
+                }
+            }
+        }
+
         internal static void ComponentAdded(Component c)
         {
+            Serialize(c);
             if (loading)
             {
                 pendingAwake.Add(c);
