@@ -145,12 +145,12 @@ namespace Host
             }
         }
 
-        /// <summary>Prints where the player stands after a scene's first frame, and the start
-        /// point there if any.</summary>
+        /// <summary>Prints where the player stands after a map scene's first frame, and the
+        /// start point there if any.</summary>
         private void Arrival()
         {
             PlayerController player = Object.FindFirstObjectByType<PlayerController>();
-            if (player == null)
+            if (player == null || !MapScene.StartPoints.ContainsKey(UnityEngine.SceneManagement.SceneManager.GetActiveScene().name))
             {
                 return;
             }
