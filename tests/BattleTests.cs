@@ -1,3 +1,4 @@
+using Host;
 using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -116,18 +117,63 @@ namespace Tests
         }
 
         [Fact]
-        public void RunIsRefusedInAnEventBattleAndAFailedRunUsesTheTurn()
+        public void AFailedRunUsesTheTurn()
         {
             using Play play = Battle(2, 1);
-            Party.battle[4] = 10;
-            play.Game.Do("right right right right space");
-            Assert.True(Turn.fsx.musicTracks[6].isPlaying);
-            Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE1, Turn.GetBattleState());
-            Party.battle[4] = 0;
             Random.InitState(3);
             play.Game.Do("right right right right space");
             Assert.False(Turn.GetEndBattle().runSuccess);
             Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE2, Turn.GetBattleState());
+            play.NoErrors();
+        }
+    
+        [Fact]
+        public void WalkingInABattleZoneLoadsItsBattleWithTheAccessoriesEffects()
+        {
+            using Play play = new Play();
+            Scenes.Additions.Add(scene =>
+            {
+                LoadBattle zone = Kit.Make("battleZone", null, typeof(BoxCollider2D)).AddComponent<LoadBattle>();
+                zone.transform.position = new Vector3(14, 0, 0);
+                zone.GetComponent<BoxCollider2D>().isTrigger = true;
+                zone.startBattle = 1;
+                zone.gAndS = 2;
+                zone.trackNumber = 3;
+                zone.enemyRange = new[] { 2 };
+            });
+            play.Game.Start("LunarPlace");
+            Random.InitState(1);
+            play.Game.Do("wait 0.5");
+            Party.players[0].equipment[4] = new PlayerItem(135);
+            Party.players[1].equipment[4] = new PlayerItem(134);
+            LoadBattle zone = GameObject.Find("battleZone").GetComponent<LoadBattle>();
+            float startBattle = zone.startBattle;
+            play.Game.Do("hold right 1");
+            Assert.Equal(startBattle + startBattle / 3, zone.startBattle);
+            play.Game.Do("hold right 2 wait 2");
+            Assert.True(play.Saw("[scene] Battle"));
+            Assert.Equal(new[] { 2, 3, 2 }, Party.battle[0..3]);
+            play.Game.Do("wait 2.5");
+            Assert.True(play.Saw("enemyText0: Brain Cluster"));
+            Assert.Equal(90, Turn.GetEnemy(1).hp);
+            play.Game.Do("right right right right space wait 3 space wait 1");
+            Assert.True(play.Saw("[scene] LunarPlace"));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void AnEventBattleForbidsRunning()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 0.5");
+            QuestManager quests = Object.FindFirstObjectByType<QuestManager>();
+            quests.loadBattle.isActive = true;
+            quests.loadBattle.LoadEventBattle(quests.myController, 502, 3, 2);
+            play.Game.Do("wait 3");
+            Assert.True(play.Saw("[scene] Battle"));
+            play.Game.Do("wait 2.5 right right right right space");
+            Assert.True(Turn.fsx.musicTracks[6].isPlaying);
+            Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE1, Turn.GetBattleState());
             play.NoErrors();
         }
     }
