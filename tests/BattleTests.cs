@@ -37,6 +37,7 @@ namespace Tests
             Assert.True(play.Saw("enemyLabel1: " + (enemy.maxHp - enemy.hp)));
             play.Game.Do("right right space down down right space down space wait 2.5 wait 3");
             Assert.True(play.Saw("topMessage: Thermal Bomb"));
+            Assert.True(play.Saw("topMessage: Evil Eye"));
             Assert.Single(Party.players[1].items, i => i?.itemId == 205);
             int mp = Party.players[0].mp;
             play.Game.Do("right space space down space wait 2.5 wait 2.5");
@@ -79,6 +80,7 @@ namespace Tests
             using Play play = Battle(4, 1);
             Party.players[0].mp = 16;
             play.Game.Do("right space right right space");
+            Assert.True(play.Saw("Slot3 label: Spray N' Pray | 17"));
             Assert.False(play.Saw("Target1 label: All"));
             Assert.Equal(16, Party.players[0].mp);
             Party.players[0].mp = 17;
