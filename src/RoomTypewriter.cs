@@ -2,19 +2,17 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Types out the room's text.
+/// The room's typewriter: TypewriterText typing into the room's text box, which a press can finish
+/// at once.
 /// </summary>
-public class RoomTypewriter : MonoBehaviour
+public class RoomTypewriter : TypewriterText
 {
-    public bool isPrinting;
-    public bool isSkipped;
-    public string textEntered;
-
-    public void SetTextInSplit()
-    {
-    }
-
+    /// <summary>
+    /// Shows the whole text in the box at once.
+    /// </summary>
     public void SkipBasicText(Text boxText)
     {
+        uiText = boxText;
+        SkipText();
     }
 }
