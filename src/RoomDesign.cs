@@ -31,7 +31,7 @@ public class RoomDesign : MonoBehaviour
             words -= 500;
         }
         theRoom.words.LoadRoomText(words);
-        theRoom.ChangeText(0);
+        theRoom.RunRoomTypewriterText(0);
     }
 
     /// <summary>

@@ -30,12 +30,14 @@ namespace Host
             room.sf = Kit.Fader(roomObject.transform);
             Kit.Make("Emotion", roomObject.transform, typeof(AudioSource));
 
+            // 31 is Yes and 32 No: after a sale the iterator goes from 31 to the menu, as ClickYes
+            // closes the sell list, and from 32 back to the list, which ClickNo keeps.
             room.buttons = new GameObject[33];
             for (int i = 0; i < 33; i++)
             {
                 (string name, string click) = i < 3 ? (new[] { "buttonA", "buttonB", "exitButton" }[i], "ClickRoomButton" + "ABC"[i])
                     : i < 12 ? ("choice" + i, "ItemClicker") : i == 12 ? ("sellBack", "ClickSellItemCancel")
-                    : i < 31 ? ("sell" + i, "ClickSellItem") : i == 31 ? ("no", "ClickNo") : ("yes", "ClickYes");
+                    : i < 31 ? ("sell" + i, "ClickSellItem") : i == 31 ? ("yes", "ClickYes") : ("no", "ClickNo");
                 room.buttons[i] = Kit.Button<RoomButtons>(name, roomObject.transform, click).gameObject;
             }
             Kit.Fill(room, ("sounds", 3));
