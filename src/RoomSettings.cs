@@ -13,16 +13,12 @@ public class RoomSettings : MonoBehaviour
     }
 
     /// <summary>
-    /// Buttons 0-2 are the room's menu (what its type offers on A and B, and the exit). A quest
-    /// room (type 6) shows only the first until its talk is done, when RoomAct.TalkInRoom shows the
-    /// other two.
+    /// Buttons 0-2, left showing by Room.Start, are the room's menu: what its type offers on A and
+    /// B (RoomButtons), and the exit. A quest room (type 6) shows only the first until its talk is
+    /// done, when RoomAct.TalkInRoom shows the other two.
     /// </summary>
     public void SetButtons()
     {
-        for (int i = 0; i < 3; i++)
-        {
-            theRoom.buttons[i].SetActive(true);
-        }
         if (theRoom.typeId == 6 && !theRoom.rd.questComplete)
         {
             theRoom.buttons[1].SetActive(false);
