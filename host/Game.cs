@@ -135,10 +135,12 @@ namespace Host
         {
             for (int i = 0; i < count && Running; i++)
             {
+                // A scene loaded during a frame has its first frame in the next one.
+                bool arriving = arrived;
+                arrived = false;
                 Engine.Step();
-                if (arrived)
+                if (arriving)
                 {
-                    arrived = false;
                     Arrival();
                 }
                 Watch();
