@@ -192,12 +192,12 @@ namespace Tests
         [Fact]
         public void ExitReturnsToExitSceneAtExitPoint()
         {
-            using Play play = Room("2 2 3 LunarPlace door2");
+            using Play play = Room("2 2 3 LunarPlace addon1a");
             Press(play, "right right space");
             Assert.True(play.Saw("[scene] LunarPlace"));
-            PlayerController player = UnityEngine.Object.FindFirstObjectByType<PlayerController>();
-            Assert.Equal("door2", player.startPoint);
-            Assert.True(player.canMove);
+            Assert.True(play.Saw("[player] at addon1a"));
+            Assert.True(UnityEngine.Object.FindFirstObjectByType<PlayerController>().canMove);
+            play.NoErrors();
         }
     }
 }
