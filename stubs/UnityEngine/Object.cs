@@ -363,8 +363,9 @@ namespace UnityEngine
             return children.ToList().GetEnumerator();
         }
 
-        /// <summary>Called on an inactive object, the search takes that object and all below
-        /// it, as Unity's does; on an active one it skips inactive children unless asked.</summary>
+        /// <summary>Called on an inactive object, the search takes that object and all below it
+        /// (the game sets the texts of hidden buttons this way); on an active one it skips
+        /// inactive children unless asked.</summary>
         internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             List<T> found = new List<T>();
