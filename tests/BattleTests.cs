@@ -75,7 +75,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MagicNeedsItsMpThenHitsEveryEnemy()
+        public void MagicNeedsItsMpAndHitsEveryEnemyAttackPicksItsTarget()
         {
             using Play play = Battle(4, 1);
             Party.players[0].mp = 16;
@@ -88,6 +88,11 @@ namespace Tests
             Assert.True(play.Saw("topMessage: Spray N' Pray"));
             Assert.Equal(0, Party.players[0].mp);
             Assert.All(Turn.enemy, e => Assert.True(e.hp < e.maxHp));
+            int[] hp = { Turn.enemy[0].hp, Turn.enemy[1].hp, Turn.enemy[2].hp };
+            play.Game.Do("space down down space wait 2.5");
+            Assert.True(play.Saw("Target2 label: Infected"));
+            Assert.Equal(new[] { hp[0], hp[2] }, new[] { Turn.enemy[0].hp, Turn.enemy[2].hp });
+            Assert.True(Turn.enemy[1].hp < hp[1]);
             play.NoErrors();
         }
 
