@@ -248,7 +248,7 @@ public class TurnBasedCombatStateMachine : MonoBehaviour
       party = FindFirstObjectByType<PartyInfo>();
       accEffect = FindFirstObjectByType<AccessoryEffect>();
       enemies = FindFirstObjectByType<EnemySetup>();
-      // The EnemySetup on the kept player looked up its state machine in its own Start, in the scene where it was made
+      // The kept player's EnemySetup found its state machine once, in the scene it was made in
       enemies.turn = this;
       myController = FindFirstObjectByType<PlayerController>();
  
