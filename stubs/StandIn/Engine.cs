@@ -203,7 +203,12 @@ namespace StandIn
             {
                 try
                 {
-                    m.Invoke(c, m.GetParameters().Length == 0 ? null : args);
+                    // As in Unity, a message that returns IEnumerator (Start, OnTriggerEnter2D...)
+                    // runs as a coroutine.
+                    if (m.Invoke(c, m.GetParameters().Length == 0 ? null : args) is IEnumerator routine && c is MonoBehaviour owner)
+                    {
+                        StartCoroutine(owner, routine);
+                    }
                 }
                 catch (TargetInvocationException e)
                 {
