@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
+
+namespace Host
+{
+    /// <summary>
+    /// The world objects a map scene holds (villagers, doors, quest events, puzzles, levers and
+    /// trigger zones), made as the scene would hold them, for a test or a run to add to a map with
+    /// Scenes.Additions. A map's first start point stands at (10, 0), where the player begins.
+    /// </summary>
+    public static class MapObjects
+    {
+        /// <summary>A plain 2D trigger box with the components.</summary>
+        public static GameObject Zone(string name, Vector3 at, float size, Transform parent = null, params Type[] types)
+        {
+            GameObject go = Kit.Make(name, parent, typeof(BoxCollider2D));
+            go.transform.position = at;
+            BoxCollider2D box = go.GetComponent<BoxCollider2D>();
+            box.isTrigger = true;
+            box.size = new Vector2(size, size);
+            foreach (Type type in types)
+            {
+                go.AddComponent(type);
+            }
+            return go;
+        }
+
+        /// <summary>A villager that wanders, with its talk range (a DialogueHolder trigger) on a child.</summary>
+        public static VillagerMovement Villager(string name, Vector3 at, int dialogueCounter)
+        {
+            GameObject go = Kit.Make(name, null, typeof(SpriteRenderer), typeof(Animator), typeof(Rigidbody2D), typeof(BoxCollider2D));
+            go.transform.position = at;
+            VillagerMovement villager = go.AddComponent<VillagerMovement>();
+            villager.moveSpeed = 1f;
+            villager.walkTime = 1f;
+            villager.dialogueCounter = dialogueCounter;
+            Zone("talk", at, 4f, go.transform, typeof(DialogueHolder));
+            return villager;
+        }
+
+        /// <summary>A door or exit: a trigger that loads level at its start point exit.</summary>
+        public static LoadNewArea Door(string name, Vector3 at, string level, string exit, Transform parent = null)
+        {
+            GameObject go = Zone(name, at, 1f, parent, typeof(SpriteRenderer));
+            LoadNewArea door = go.AddComponent<LoadNewArea>();
+            door.levelToLoad = level;
+            door.exitPoint = exit;
+            return door;
+        }
+
+        /// <summary>A quest event under the QuestManager: a trigger with its QuestObjectData, which
+        /// starts eventId when quests[location] is start and leaves it at post.</summary>
+        public static QuestObject Quest(Vector3 at, int eventId, int location, int start, int post, params VillagerMovement[] npcs)
+        {
+            GameObject go = Zone("QuestObject" + eventId, at, 1f, Object.FindFirstObjectByType<QuestManager>().transform);
+            QuestObject quest = go.AddComponent<QuestObject>();
+            quest.eventId = eventId;
+            quest.locationInArray = location;
+            quest.numberInLocationToStart = start;
+            quest.postEventNumber = post;
+            quest.npcs = npcs;
+            quest.qod = go.AddComponent<QuestObjectData>();
+            quest.qod.qo = quest;
+            return quest;
+        }
+
+        /// <summary>A switch puzzle: its parts in a row from at, each with its range on a child,
+        /// and the blockade the right answer clears; with a trigger of its own it is a push puzzle.</summary>
+        public static PuzzleManager Puzzle(Vector3 at, int puzzleId, int[] answer, bool push = false)
+        {
+            GameObject go = push ? Zone("PuzzleManager", at, 1f) : Kit.Make("PuzzleManager");
+            go.transform.position = at;
+            PuzzleManager puzzle = go.AddComponent<PuzzleManager>();
+            go.AddComponent<PuzzleData>();
+            puzzle.puzzleId = puzzleId;
+            puzzle.answerKey = answer;
+            puzzle.puzzleKey = new int[answer.Length];
+            Kit.Make("PuzzleBlockade", go.transform, typeof(SpriteRenderer), typeof(BoxCollider2D), typeof(Animator), typeof(PuzzleBlockade));
+            for (int i = 0; i < answer.Length && !push; i++)
+            {
+                GameObject part = Kit.Make("PuzzleObject" + i, go.transform, typeof(SpriteRenderer));
+                part.transform.position = at + new Vector3(2 * i, 0, 0);
+                part.AddComponent<PuzzleObject>().objectId = i;
+                Zone("range", part.transform.position, 1f, part.transform, typeof(PuzzleProperty));
+            }
+            return puzzle;
+        }
+
+        /// <summary>A lever under the QuestManager, tagged LeverQuest, with its range on a child and
+        /// the blockade it clears; a teleporter lever (event 3) holds its LoadNewArea to level.</summary>
+        public static SwitchQuest Lever(Vector3 at, int eventId, int location, int post, string level = null, string exit = null)
+        {
+            GameObject go = Kit.Make("Lever", Object.FindFirstObjectByType<QuestManager>().transform, typeof(SpriteRenderer));
+            go.transform.position = at;
+            go.tag = "LeverQuest";
+            SwitchQuest lever = go.AddComponent<SwitchQuest>();
+            lever.eventId = eventId;
+            lever.locationInArray = location;
+            lever.postEventNumber = post;
+            Zone("range", at, 1f, go.transform, typeof(SwitchProperty));
+            lever.blockade = Kit.Make("blockade", go.transform, typeof(BoxCollider2D)).AddComponent<SpriteRenderer>();
+            if (eventId == 3)
+            {
+                LoadNewArea teleporter = Door("Teleporter", at + new Vector3(2, 0, 0), level, exit, go.transform);
+                teleporter.gameObject.AddComponent<Animator>();
+                teleporter.gameObject.AddComponent<WorldAnimation>();
+            }
+            return lever;
+        }
+
+        /// <summary>A cloud zone: entering it starts a generator at from that floats clouds and
+        /// birds to the end point at to. Its prefabs sit under an inactive holder, as assets do.</summary>
+        public static CloudManager Clouds(Vector3 at, Vector3 from, Vector3 to)
+        {
+            GameObject prefabs = Kit.Make("Prefabs");
+            prefabs.SetActive(false);
+            GameObject cloud = Kit.Make("cloud", prefabs.transform, typeof(SpriteRenderer), typeof(Animator), typeof(CloudScript));
+            GameObject[] birds = Enumerable.Range(0, 4).Select(i => Kit.Make("bird" + i, prefabs.transform, typeof(SpriteRenderer), typeof(Animator), typeof(CloudScript))).ToArray();
+            GameObject go = Kit.Make("CloudGenerator");
+            go.transform.position = from;
+            CloudGenerator generator = go.AddComponent<CloudGenerator>();
+            Set(generator, "clouds", new[] { cloud });
+            Set(generator, "birds", birds);
+            Set(generator, "spawnInterval", 2f);
+            GameObject end = Kit.Make("CloudEnd");
+            end.transform.position = to;
+            Set(generator, "endPoint", end);
+            generator.willMakeBird = true;
+            CloudManager manager = Zone("CloudManager", at, 1f).AddComponent<CloudManager>();
+            manager.cloudSpawn = new[] { generator };
+            return manager;
+        }
+
+        private const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
+        /// <summary>Sets a [SerializeField] private field, as the inspector does.</summary>
+        private static void Set(Component script, string field, object value)
+        {
+            script.GetType().GetField(field, Flags).SetValue(script, value);
+        }
+
+        /// <summary>What the game holds when the run starts (quest stages, items, a lowered hp):
+        /// the action runs in Start, after the player's party has set itself up.</summary>
+        public static void OnStart(Action<PartyInfo> act)
+        {
+            Kit.Make("Stage").AddComponent<Stage>().act = act;
+        }
+
+        /// <summary>A readout for runs: a Text named "probe label" that follows value, which the host
+        /// prints once it holds still.</summary>
+        public static void Probe(string label, Func<string> value)
+        {
+            Kit.Make("probe " + label, null, typeof(Text)).AddComponent<Probe>().value = value;
+        }
+
+        private static PartyInfo Party()
+        {
+            return Object.FindFirstObjectByType<PartyInfo>();
+        }
+
+        private static readonly Vector3 start = new Vector3(10, 0, 0);
+
+        /// <summary>The objects a host run adds by name (the arguments after the scene and start
+        /// point), each job's set around the first start point.</summary>
+        public static readonly Dictionary<string, Action> Named = new Dictionary<string, Action>
+        {
+            { "walk", () =>
+                {
+                    Zone("Ladder", start + new Vector3(0, 4, 0), 2f, null, typeof(LadderClimb)).GetComponent<LadderClimb>().ladderType = 10;
+                    VillagerMovement villager = Villager("Villager", start + new Vector3(-6, 0, 0), 0);
+                    Probe("player", () => Where(Object.FindFirstObjectByType<PlayerController>()));
+                    Probe("camera", () => Where(Object.FindFirstObjectByType<CameraController>()));
+                    Probe("villager", () => Where(villager));
+                }
+            },
+            { "talk", () =>
+                {
+                    Villager("Doctor", start + new Vector3(2, 0, 0), 142);
+                    DialogueUpdate update = Kit.Add<DialogueUpdate>("DialogueUpdate");
+                    update.eventId = 6;
+                    update.npcs = new[] { Villager("Teleporter guide", start + new Vector3(-6, 0, 0), 0) };
+                    update.qMan = Object.FindFirstObjectByType<QuestManager>();
+                    Probe("face", () => Object.FindFirstObjectByType<DialogueManager>().faceBox.sprite?.name + " " + Object.FindFirstObjectByType<DialogueSfx>().sfx.clip?.name);
+                }
+            },
+            { "event", () =>
+                {
+                    Kit.Make("UseKey", Quest(start + new Vector3(3, 0, 0), 516, 40, 0, 10).transform, typeof(UseKey)).GetComponent<UseKey>().keyId = 436;
+                    OnStart(party => party.AddKeyItem(436));
+                    Probe("quest", () => "quests[40] " + Party().quests[40] + ", gold coin " + (Party().keys[36] != null ? "held" : "gone"));
+                }
+            },
+            { "spanish", () => Object.FindFirstObjectByType<PlayerController>().language = 1 },
+            { "door", () => Door("Door", start + new Vector3(3, 0, 0), "Moon", "thetaOut") },
+            { "banner", () =>
+                {
+                    Zone("Moon banner", start + new Vector3(3, 0, 0), 1f, null, typeof(LocationBar)).GetComponent<LocationBar>().locationId = 1;
+                    Probe("return", () => Party().returnScene + " " + Party().returnPoint + ", space " + Party().battle[3]);
+                }
+            },
+        };
+
+        private static string Where(Component c)
+        {
+            return c == null ? "gone" : string.Format("({0:F1}, {1:F1})", c.transform.position.x, c.transform.position.y);
+        }
+
+        /// <summary>Adds the named set to the first map scene built.</summary>
+        public static void Use(string name)
+        {
+            Action build = Named[name];
+            bool built = false;
+            Scenes.Additions.Add(scene =>
+            {
+                if (!built)
+                {
+                    built = true;
+                    build();
+                }
+            });
+        }
+    }
+
+    /// <summary>Runs its action in Start (see MapObjects.OnStart).</summary>
+    public class Stage : MonoBehaviour
+    {
+        public Action<PartyInfo> act;
+
+        private void Start()
+        {
+            act(Object.FindFirstObjectByType<PartyInfo>());
+        }
+    }
+
+    /// <summary>Keeps its Text at what value says (see MapObjects.Probe).</summary>
+    public class Probe : MonoBehaviour
+    {
+        public Func<string> value;
+
+        private void Update()
+        {
+            GetComponent<Text>().text = value();
+        }
+    }
+}
