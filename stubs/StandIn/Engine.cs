@@ -454,18 +454,19 @@ namespace StandIn
             return a.GetHashCode() <= b.GetHashCode() ? (a, b) : (b, a);
         }
 
+        /// <summary>As in Unity, trigger messages reach disabled scripts too, on active objects.</summary>
         private static void TriggerMessage(string message, Collider2D a, Collider2D b)
         {
             foreach (MonoBehaviour m in a.gameObject.components.OfType<MonoBehaviour>().ToList())
             {
-                if (m.isActiveAndEnabled && !b.destroyed)
+                if (m.gameObject.activeInHierarchy && !b.destroyed)
                 {
                     Send(m, message, b);
                 }
             }
             foreach (MonoBehaviour m in b.gameObject.components.OfType<MonoBehaviour>().ToList())
             {
-                if (m.isActiveAndEnabled && !a.destroyed)
+                if (m.gameObject.activeInHierarchy && !a.destroyed)
                 {
                     Send(m, message, a);
                 }
