@@ -29,6 +29,7 @@ namespace Host
 
         private readonly TextWriter output;
         private bool arrived;
+        private int builtAt;
         private readonly Dictionary<Text, string> shown = new Dictionary<Text, string>();
         private readonly Dictionary<GameObject, bool> visible = new Dictionary<GameObject, bool>(ReferenceEqualityComparer.Instance);
         private readonly Dictionary<Text, (string, int)> changing = new Dictionary<Text, (string, int)>();
@@ -79,6 +80,7 @@ namespace Host
             Kit.Watched.Clear();
             Scenes.Build(scene);
             arrived = true;
+            builtAt = Engine.FrameCount;
         }
 
         /// <summary>Plays one line of words: key names, "hold KEY SECONDS", "wait SECONDS", "quit".</summary>
@@ -136,12 +138,16 @@ namespace Host
             for (int i = 0; i < count && Running; i++)
             {
                 Engine.Step();
-                if (arrived)
+                // A scene loaded at the end of a frame has its first frame (its Starts) still to run.
+                if (arrived && Engine.FrameCount > builtAt)
                 {
                     arrived = false;
                     Arrival();
                 }
-                Watch();
+                if (!arrived)
+                {
+                    Watch();
+                }
             }
         }
 

@@ -195,14 +195,117 @@ namespace Host
                 }
             },
             { "spanish", () => Object.FindFirstObjectByType<PlayerController>().language = 1 },
+            { "deskevent", () =>
+                {
+                    Quest(start + new Vector3(3, 0, 0), 33, 42, 0, 10);
+                    Probe("quest", () => "quests[42] " + Party().quests[42] + ", quests[63] " + Party().quests[63] + ", key 426 " + (Party().keys[26] != null ? "held" : "none"));
+                }
+            },
+            { "bathevent", () =>
+                {
+                    VillagerMovement[] npcs = Enumerable.Range(0, 3).Select(i => Villager("Bather" + i, start + new Vector3(4 + i, 2, 0), 0)).ToArray();
+                    Quest(start + new Vector3(3, 0, 0), 2, 43, 0, 10, npcs);
+                }
+            },
+            { "artifact", () =>
+                {
+                    QuestObject quest = Quest(start + new Vector3(0, -6, 0), 0, 44, 99, 99);
+                    Zone("QuestAnimation", start + new Vector3(3, 0, 0), 1f, quest.transform, typeof(QuestAnimation)).GetComponent<QuestAnimation>().animationId = 1;
+                    OnStart(party => party.quests[26] = 20);
+                }
+            },
             { "door", () => Door("Door", start + new Vector3(3, 0, 0), "Moon", "thetaOut") },
+            { "doors", () =>
+                {
+                    LoadNewArea earth = Door("Earth door", start + new Vector3(3, 0, 0), "Earth", "spaceplace4b");
+                    earth.gameObject.AddComponent<LoadQuestArea>().doorId = 5;
+                    LoadNewArea clock = Door("Clock door", start + new Vector3(0, 3, 0), "Dream", "");
+                    clock.gameObject.AddComponent<BoobyTrap>().trapId = 1;
+                    Zone("Trap", start + new Vector3(-3, 0, 0), 1f, null, typeof(BoobyTrap)).GetComponent<BoobyTrap>().trapId = 5;
+                    Door("Dungeon door", start + new Vector3(0, -3, 0), "dungeon1", "dungeon1In");
+                    Probe("earth door", () => earth.levelToLoad + " " + earth.exitPoint);
+                    Probe("clock door", () => clock.exitPoint);
+                }
+            },
+            { "earthevent", () => OnStart(party => party.quests[49] = 10) },
             { "banner", () =>
                 {
                     Zone("Moon banner", start + new Vector3(3, 0, 0), 1f, null, typeof(LocationBar)).GetComponent<LocationBar>().locationId = 1;
-                    Probe("return", () => Party().returnScene + " " + Party().returnPoint + ", space " + Party().battle[3]);
+                    Probe("banner", () => (GameObject.Find("LocationBar").GetComponent<Image>().enabled ? "up" : "down") + ", return " + Party().returnScene + " " + Party().returnPoint
+                        + ", space " + Party().battle[3] + ", uniform " + Object.FindFirstObjectByType<PlayerController>().anim?.runtimeAnimatorController?.name);
+                }
+            },
+            { "puzzle", () =>
+                {
+                    PuzzleManager puzzle = Puzzle(start + new Vector3(2, 0, 0), 1, new[] { 1, 2 });
+                    PuzzleManager push = Puzzle(start + new Vector3(8, 0, 0), 0, new int[0], true);
+                    Probe("puzzle", () => "key " + string.Join(" ", puzzle.puzzleKey) + ", blockade " + Open(puzzle.blockade));
+                    Probe("push puzzle", () => "blockade " + Open(push.blockade));
+                }
+            },
+            { "lever", () =>
+                {
+                    SwitchQuest lever = Lever(start + new Vector3(2, 0, 0), 1, 41, 10);
+                    Animator teleporter = Lever(start + new Vector3(6, 0, 0), 3, 0, 0, "Moon", "thetaOut").GetComponentInChildren<Animator>();
+                    Probe("lever", () => "quests[41] " + Party().quests[41] + ", blockade " + Open(lever.blockade));
+                    Probe("teleporter", () => "AnimNumber " + (teleporter.parameters.TryGetValue("AnimNumber", out object n) ? n : 0) + ", " + (teleporter.GetComponent<BoxCollider2D>().enabled ? "on" : "off"));
+                }
+            },
+            { "heal", () =>
+                {
+                    Zone("Healing spot", start + new Vector3(2, 0, 0), 1f, null, typeof(PlayerChanger)).GetComponent<PlayerChanger>().pcId = 10;
+                    Zone("Dream purge", start + new Vector3(4, 0, 0), 1f, null, typeof(PlayerChanger)).GetComponent<PlayerChanger>().pcId = 20;
+                    OnStart(party =>
+                    {
+                        foreach (PlayerInfo hero in party.players)
+                        {
+                            hero.hp = 1;
+                            hero.mp = 0;
+                            hero.items[Array.IndexOf(hero.items, null)] = new PlayerItem(219);
+                        }
+                    });
+                    Probe("party", () => string.Join(", ", Party().players.Select(p => p.name + " hp " + p.hp + "/" + p.maxHp + " mp " + p.mp + "/" + p.maxMp
+                        + " item 219 x" + p.items.Count(i => i != null && i.itemId == 219))));
+                }
+            },
+            { "cheat", () =>
+                {
+                    Zone("AlterPlay", start, 2f, null, typeof(AlterPlay));
+                    Probe("party", () => "$" + Party().money + ", " + string.Join(", ", Party().players.Select(p => p.name + " level " + p.level + " points " + p.points
+                        + " spells " + p.magic.Count(m => m != null))));
+                }
+            },
+            { "music", () =>
+                {
+                    Zone("Music zone", start + new Vector3(2, 0, 0), 1f, null, typeof(MusicSwitcher)).GetComponent<MusicSwitcher>().newTrack = 6;
+                    MusicSwitcher quest = Zone("Ancam zone", start + new Vector3(6, 0, 0), 1f, null, typeof(MusicSwitcher)).GetComponent<MusicSwitcher>();
+                    quest.newTrack = 9;
+                    quest.switchId = 7;
+                    quest.isQuestEnabled = true;
+                    OnStart(party =>
+                    {
+                        party.quests[26] = 10;
+                        party.GetComponentInParent<PlayerController>().GetComponentInChildren<MusicController>().musicCanPlay = true;
+                    });
+                    Probe("music", () =>
+                    {
+                        AudioSource music = Object.FindFirstObjectByType<MusicController>().bgMusic;
+                        return "track " + Object.FindFirstObjectByType<MusicController>().currentTrack + " " + music.clip?.name + (music.isPlaying ? " playing" : "") + " from " + music.time;
+                    });
+                }
+            },
+            { "clouds", () =>
+                {
+                    Clouds(start + new Vector3(2, 0, 0), new Vector3(0, 10, 0), new Vector3(40, 10, 0));
+                    Probe("sky", () => "clouds and birds " + ((CloudScript[])Resources.FindObjectsOfTypeAll(typeof(CloudScript))).Count(c => c.gameObject.activeInHierarchy));
                 }
             },
         };
+
+        private static string Open(Component blockade)
+        {
+            return blockade.GetComponent<BoxCollider2D>().enabled ? "closed" : "open";
+        }
 
         private static string Where(Component c)
         {
