@@ -144,7 +144,8 @@ namespace Host
         }
 
         /// <summary>What the game holds when the run starts (quest stages, items, a lowered hp):
-        /// the action runs in Start, after the player's party has set itself up.</summary>
+        /// the action runs on the run's first frame, after the player's party has set itself up,
+        /// and not in the scenes loaded later.</summary>
         public static void OnStart(Action<PartyInfo> act)
         {
             Kit.Make("Stage").AddComponent<Stage>().act = act;
@@ -204,7 +205,7 @@ namespace Host
             { "bathevent", () =>
                 {
                     VillagerMovement[] npcs = Enumerable.Range(0, 3).Select(i => Villager("Bather" + i, start + new Vector3(4 + i, 2, 0), 0)).ToArray();
-                    Quest(start + new Vector3(3, 0, 0), 2, 43, 0, 10, npcs);
+                    Quest(start + new Vector3(3, 0, 0), 2, 1, 0, 50, npcs);
                 }
             },
             { "artifact", () =>
@@ -312,16 +313,14 @@ namespace Host
             return c == null ? "gone" : string.Format("({0:F1}, {1:F1})", c.transform.position.x, c.transform.position.y);
         }
 
-        /// <summary>Adds the named set to the first map scene built.</summary>
+        /// <summary>Adds the named set to the map scenes built from now on.</summary>
         public static void Use(string name)
         {
             Action build = Named[name];
-            bool built = false;
             Scenes.Additions.Add(scene =>
             {
-                if (!built)
+                if (MapScene.StartPoints.ContainsKey(scene))
                 {
-                    built = true;
                     build();
                 }
             });
@@ -335,7 +334,10 @@ namespace Host
 
         private void Start()
         {
-            act(Object.FindFirstObjectByType<PartyInfo>());
+            if (StandIn.Engine.FrameCount == 1)
+            {
+                act(Object.FindFirstObjectByType<PartyInfo>());
+            }
         }
     }
 
