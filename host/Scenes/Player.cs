@@ -21,6 +21,7 @@ namespace Host
             PartyInfo party = partyObject.AddComponent<PartyInfo>();
             partyObject.AddComponent<AccessoryEffect>();
             party.players = new PlayerInfo[2];
+            party.battle = new int[7];
             for (int i = 0; i < 2; i++)
             {
                 GameObject hero = Kit.Make(i == 0 ? "Daisy" : "Herbert", partyObject.transform);
