@@ -363,10 +363,12 @@ namespace UnityEngine
             return children.ToList().GetEnumerator();
         }
 
+        /// <summary>Called on an inactive object, its children are searched as well (the game
+        /// reads the labels of buttons it has hidden).</summary>
         internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             List<T> found = new List<T>();
-            Collect(found, includeInactive);
+            Collect(found, includeInactive || !gameObject.activeInHierarchy);
             return found.ToArray();
         }
 
