@@ -136,11 +136,11 @@ public class TitleButtonHandler : MonoBehaviour
 
     public void IndividualLoadClick()
     {
-        // Gamepad path: currentSet 4 to 21 with displaySet 10 maps to slots 1 to 18 (currentSet 4
-        // gives slot 1).
+        // Gamepad path: currentSet 4 to 21 with displaySet 10 maps to slots 0 to 17 (currentSet 4
+        // gives slot 0, the autosave).
         if (page.tbi.currentSet >= 4 && page.tbi.currentSet <= 21 && page.tbi.displaySet == 10)
         {
-            page.tbi.UseLoadButtonOnClick(page.tbi.currentSet - 3);
+            page.tbi.UseLoadButtonOnClick(page.tbi.currentSet - 4);
             page.tbi.musicTracks[2].Play();
             return;
         }
@@ -152,7 +152,7 @@ public class TitleButtonHandler : MonoBehaviour
         if (!page.myData.fileReady[currentButtonNumber - 1])
             return;
         
-        SaveData loadedData = page.myData.mySaveManager.LoadPlayer(currentButtonNumber);
+        SaveData loadedData = page.myData.mySaveManager.LoadPlayer(currentButtonNumber - 1);
         loadedData.LoadSaveValues(page.myController, page.party);
 
         page.myController.SetPose(-1);
