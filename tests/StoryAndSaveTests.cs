@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using Host;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -44,6 +48,14 @@ namespace Tests
             play.Game.Frames(2);
             play.Game.Lines.Clear();
             return play;
+        }
+
+        /// <summary>On a map: the stats menu's Data page (Save, Quit, Return to Title).</summary>
+        private const string DataPage = "menu wait 1 right right right right right space down down down space";
+
+        private static string SaveFile(int slot)
+        {
+            return Path.Combine(Application.persistentDataPath, "1", "daisyplay" + slot + ".fun");
         }
 
         [Fact]
@@ -166,6 +178,224 @@ namespace Tests
             Assert.Equal("Roboto", story.font.name);
             Assert.Equal(40, story.fontSize);
             Assert.Equal(40, Object.FindFirstObjectByType<StoryPage>().centerText.fontSize);
+            play.NoErrors();
+        }
+    
+        [Fact]
+        public void MapsAutosaveToSlotZeroAndTheDataPageSavesTheChosenSlot()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 0.9");
+            Assert.False(File.Exists(SaveFile(0)));
+            play.Game.Do("wait 0.5");
+            Assert.True(File.Exists(SaveFile(0)));
+            play.Game.Do(DataPage + " down space down right right right space");
+            Assert.True(File.Exists(SaveFile(3)));
+            Assert.True(play.Saw("texts2: Daisy - Level 1 / Herbert - Level 1 / Time: 0:00"));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void NoAutosaveDuringAnEventOrInADungeon()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 0.5");
+            Object.FindFirstObjectByType<QuestManager>().eventHappening = true;
+            play.Game.Do("wait 1");
+            Assert.False(File.Exists(SaveFile(0)));
+            Object.FindFirstObjectByType<PlayerController>().inDungeon = true;
+            SceneManager.LoadScene("Moon");
+            play.Game.Do("wait 2");
+            Assert.True(play.Saw("[scene] Moon"));
+            Assert.False(File.Exists(SaveFile(0)));
+        }
+
+        [Fact]
+        public void LoadShowsTheSlotsAndRestoresTheChosenSave()
+        {
+            using Play play = new Play("Moon");
+            play.Game.Do("wait 0.5");
+            PartyInfo party = Object.FindFirstObjectByType<PartyInfo>();
+            party.players[0].level = 7;
+            party.money = 1234;
+            party.quests[9] = 30;
+            party.AddKeyItem(405);
+            play.Game.Do("wait 1");
+            play.Game.Start("TitlePage");
+            play.Game.Lines.Clear();
+            play.Game.Do("wait 9 space wait 2 down space wait 1");
+            Assert.True(play.Saw("[shown] 18"));
+            Assert.True(play.Saw("loadInfoText: Daisy - LVL 7 / Herbert - LVL 1 / Time: 0:00"));
+            play.Game.Do("right wait 1 space wait 3");
+            Assert.True(play.Saw("loadInfoText: Empty"));
+            Assert.False(play.Saw("[scene] Moon"));
+            play.Game.Do("left wait 1 space wait 3");
+            Assert.True(play.Saw("[scene] Moon"));
+            party = Object.FindFirstObjectByType<PartyInfo>();
+            Assert.Equal((7, 1234, 30, 405), (party.players[0].level, party.money, party.quests[9], party.keys[5].itemId));
+            Assert.Equal("Respawn", Object.FindFirstObjectByType<PlayerController>().startPoint);
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void QuitFromTheDataPageEndsTheSession()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 2 " + DataPage + " down down space");
+            Assert.True(play.Saw("texts15: Quit Game?"));
+            play.Game.Do("down space");
+            Assert.False(play.Game.Running);
+            play.NoErrors();
+        }
+    
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AClickedSlotButtonLoadsTheSlotItStandsFor(bool highlightOnCancel)
+        {
+            using Play play = new Play("Moon");
+            play.Game.Do("wait 1.5");
+            play.Game.Start("TitlePage");
+            play.Game.Lines.Clear();
+            play.Game.Do("wait 9 space wait 2 down space wait 1" + (highlightOnCancel ? " down down down down wait 1" : ""));
+            GameObject slot = GameObject.Find("1");
+            UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject = slot;
+            slot.GetComponent<Button>().onClick.Invoke();
+            play.Game.Do("wait 3");
+            Assert.True(play.Saw("[scene] Moon"));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void EverySaveFieldComesBackFromItsSlotFile()
+        {
+            using Play play = new Play("Moon");
+            play.Game.Do("wait 0.5");
+            PlayerController player = Object.FindFirstObjectByType<PlayerController>();
+            PartyInfo party = player.party;
+            player.transform.position = new Vector3(3, 4, 0);
+            player.playTime = 4321;
+            party.battle[3] = 10;
+            party.money = 777;
+            for (int i = 0; i < 2000; i++)
+            {
+                party.treasure[i] = i % 3 == 0;
+                party.room[i % 1000] = i % 2 == 0;
+                party.quests[i % 100] = i % 100;
+                party.dgnwords[i % 100] = i % 2 == 1;
+                party.keys[i % 108] = i % 2 == 0 ? new PlayerItem(400 + i % 108) : null;
+                party.store[i % 18] = i % 18 + 1;
+                party.buffs[i % 4] = i % 4 + 1;
+            }
+            int n = 1;
+            foreach (PlayerInfo hero in party.players)
+            {
+                foreach (FieldInfo f in typeof(PlayerInfo).GetFields().Where(f => f.FieldType == typeof(int) && f.Name != "id"))
+                {
+                    f.SetValue(hero, n++ * 7);
+                }
+                for (int i = 0; i < 18; i++)
+                {
+                    hero.items[i] = new PlayerItem(hero.id + i);
+                    hero.magic[i] = new Magic(1 + (hero.id + i) % 18);
+                    hero.eqSpot[i % 5] = 4 - i % 5;
+                    hero.cyber[i % 3] = new PlayerItem(241 + i % 3);
+                }
+            }
+            SaveManager saver = Object.FindFirstObjectByType<SaveManager>();
+            saver.SavePlayer(5);
+            Assert.True(File.Exists(SaveFile(5)));
+            SaveData saved = new SaveData(player, party);
+            party.BuildPlayers();
+            Array.Clear(party.buffs);
+            player.transform.position = Vector3.zero;
+            party.battle[3] = 0;
+            saver.LoadPlayer(5).LoadSaveValues(player, party);
+            Assert.Equivalent(saved, new SaveData(player, party), true);
+            Assert.Equal("Moon", saved.sceneName);
+            Assert.True(party.dgnmaps[3] && !party.dgnmaps[1]);
+        }
+
+        [Serializable]
+        public class Forged
+        {
+            public int money = 99999;
+        }
+
+        [Fact]
+        public void ASaveFileHoldingAnotherTypeIsRefused()
+        {
+            using Play play = new Play("Moon");
+            Directory.CreateDirectory(Path.GetDirectoryName(SaveFile(2)));
+            using (FileStream stream = File.Create(SaveFile(2)))
+            {
+                new BinaryFormatter().Serialize(stream, new Forged());
+            }
+            Assert.Throws<SerializationException>(() => Object.FindFirstObjectByType<SaveManager>().LoadPlayer(2));
+        }
+
+        [Theory]
+        [InlineData(0f, "0:00")]
+        [InlineData(7385f, "2:03")]
+        [InlineData(7410f, "2:04")]
+        [InlineData(3599f, "1:00")]
+        [InlineData(36600f, "10:10")]
+        public void PlayTimeShowsAsHoursAndMinutes(float seconds, string shown)
+        {
+            using Play play = new Play();
+            Assert.Equal(shown, Object.FindFirstObjectByType<TitleData>().GetPlayTimeFormat(seconds));
+            Assert.Equal(shown, new GameObject("stats").AddComponent<StatsGo>().GetPlayTimeFormat(seconds));
+        }
+
+        [Fact]
+        public void PlayTimeGrowsWithTheFramesAndShowsOnTheSlots()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 150");
+            Assert.InRange(Object.FindFirstObjectByType<PlayerController>().playTime, 149.9f, 150.1f);
+            play.Game.Do(DataPage + " down space down right right right space");
+            Assert.True(play.Saw("texts2: Daisy - Level 1 / Herbert - Level 1 / Time: 0:03"));
+            play.Game.Start("TitlePage");
+            play.Game.Do("wait 9 space wait 2 down space wait 1 right right right wait 1");
+            Assert.True(play.Saw("loadInfoText: Daisy - LVL 1 / Herbert - LVL 1 / Time: 0:03"));
+        }
+
+        [Fact]
+        public void AchievementsAreCheckedEvery30SecondsAndSentOnce()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 0.5");
+            Object.FindFirstObjectByType<PartyInfo>().players[0].level = 10;
+            play.Game.Do("wait 29");
+            Assert.False(File.Exists(SteamUserStats.StoreFile));
+            play.Game.Do("wait 1");
+            Assert.Equal(new[] { "ACH_REACH_LEVEL_10" }, File.ReadAllLines(SteamUserStats.StoreFile));
+            File.Delete(SteamUserStats.StoreFile);
+            play.Game.Do("wait 31");
+            Assert.False(File.Exists(SteamUserStats.StoreFile));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void CreditsShowTheirCaptionsAndReturnToTheTitle()
+        {
+            using Play play = new Play();
+            Scenes.Additions.Add(scene =>
+            {
+                CreditsRun run = Kit.Add<CreditsRun>("CreditsRun");
+                Kit.Fill(run);
+                Kit.Text("creditsText", run.transform);
+            });
+            play.Game.Start("Earth", "finalscenepoint");
+            play.Game.Do("wait 0.5");
+            Object.FindFirstObjectByType<CreditsRun>().BeginCredits();
+            play.Game.Do("wait 21");
+            Assert.True(play.Saw("creditsText: Daisy Flies to the Moon"));
+            play.Game.Do("wait 60");
+            Assert.True(play.Saw("creditsText: Thanks for Playing!"));
+            play.Game.Do("wait 30");
+            Assert.Equal("TitlePage", SceneManager.GetActiveScene().name);
+            Assert.Equal("Respawn", Object.FindFirstObjectByType<PlayerController>().startPoint);
             play.NoErrors();
         }
     }
