@@ -135,8 +135,9 @@ namespace Host
         {
             for (int i = 0; i < count && Running; i++)
             {
+                bool built = arrived;
                 Engine.Step();
-                if (arrived)
+                if (built)
                 {
                     arrived = false;
                     Arrival();
