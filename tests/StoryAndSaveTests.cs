@@ -77,7 +77,8 @@ namespace Tests
             play.Game.Do("wait 3");
             Assert.True(play.Saw("story: Earth... late in the 21st century"));
             Until(play, "LunarPlace");
-            Assert.Equal("newgamestart", Object.FindFirstObjectByType<PlayerController>().startPoint);
+            play.Game.Do("wait 1");
+            Assert.True(play.Saw("[player] at newgamestart "));
         }
 
         [Theory]
@@ -103,7 +104,9 @@ namespace Tests
         {
             using Play play = Story(startPoint);
             Until(play, scene, 150);
+            play.Game.Do("wait 1");
             Assert.Equal(exit, Object.FindFirstObjectByType<PlayerController>().startPoint);
+            Assert.True(scene == "TitlePage" || play.Saw("[player] at " + exit + " "));
             play.NoErrors();
         }
 
