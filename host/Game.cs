@@ -135,11 +135,12 @@ namespace Host
         {
             for (int i = 0; i < count && Running; i++)
             {
-                bool built = arrived;
+                // A scene loaded during a frame has its first frame in the next one.
+                bool arriving = arrived;
+                arrived = false;
                 Engine.Step();
-                if (built)
+                if (arriving)
                 {
-                    arrived = false;
                     Arrival();
                 }
                 Watch();
