@@ -29,7 +29,6 @@ namespace Host
 
         private readonly TextWriter output;
         private bool arrived;
-        private int builtAt;
         private readonly Dictionary<Text, string> shown = new Dictionary<Text, string>();
         private readonly Dictionary<GameObject, bool> visible = new Dictionary<GameObject, bool>(ReferenceEqualityComparer.Instance);
         private readonly Dictionary<Text, (string, int)> changing = new Dictionary<Text, (string, int)>();
@@ -80,7 +79,6 @@ namespace Host
             Kit.Watched.Clear();
             Scenes.Build(scene);
             arrived = true;
-            builtAt = Engine.FrameCount;
         }
 
         /// <summary>Plays one line of words: key names, "hold KEY SECONDS", "wait SECONDS", "quit".</summary>
@@ -137,17 +135,15 @@ namespace Host
         {
             for (int i = 0; i < count && Running; i++)
             {
+                // A scene loaded during a frame has its first frame in the next one.
+                bool arriving = arrived;
+                arrived = false;
                 Engine.Step();
-                // A scene loaded at the end of a frame has its first frame (its Starts) still to run.
-                if (arrived && Engine.FrameCount > builtAt)
+                if (arriving)
                 {
-                    arrived = false;
                     Arrival();
                 }
-                if (!arrived)
-                {
-                    Watch();
-                }
+                Watch();
             }
         }
 
