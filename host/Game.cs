@@ -143,7 +143,11 @@ namespace Host
                 {
                     Arrival();
                 }
-                Watch();
+                // A scene built at the end of this frame is watched once its objects have started.
+                if (!arrived)
+                {
+                    Watch();
+                }
             }
         }
 
