@@ -74,6 +74,7 @@ namespace Tests
             Assert.Equal(145, GameObject.Find("Teleporter guide").GetComponent<VillagerMovement>().dialogueCounter);
             using Play before = Map("talk");
             Assert.Equal(141, GameObject.Find("Teleporter guide").GetComponent<VillagerMovement>().dialogueCounter);
+            before.NoErrors();
         }
 
         /// <summary>Plays an event through: walk onto it, then space through its lines.</summary>
@@ -130,6 +131,7 @@ namespace Tests
             Assert.False(play.Saw("dText:") || play.Saw("[scene] Moon"));
             using Play bath = Map("bathevent", party => party.quests[1] = 10);
             Assert.Null(GameObject.Find("Bather0"));
+            bath.NoErrors();
         }
 
         [Fact]
@@ -143,6 +145,7 @@ namespace Tests
             Assert.False(artifact.Saw("[scene] Fortress"));
             artifact.Game.Do("wait 1.5");
             Assert.True(artifact.Saw("[player] at aircast1a"));
+            artifact.NoErrors();
         }
 
         [Fact]
@@ -172,6 +175,7 @@ namespace Tests
             using Play earth = Map("doors earthevent");
             earth.Game.Do("hold right 0.5 wait 1");
             Assert.True(earth.Saw("probe earth door: Cutscene EarthEvent") && earth.Saw("[scene] Cutscene"));
+            earth.NoErrors();
         }
 
         [Fact]

@@ -313,13 +313,15 @@ namespace Host
             return c == null ? "gone" : string.Format("({0:F1}, {1:F1})", c.transform.position.x, c.transform.position.y);
         }
 
-        /// <summary>Adds the named set to the map scenes built from now on.</summary>
+        /// <summary>Adds the named set to the next map scene built, and to that map again each
+        /// time it is built (not to the maps its doors lead to).</summary>
         public static void Use(string name)
         {
             Action build = Named[name];
+            string map = null;
             Scenes.Additions.Add(scene =>
             {
-                if (MapScene.StartPoints.ContainsKey(scene))
+                if (MapScene.StartPoints.ContainsKey(scene) && (map ??= scene) == scene)
                 {
                     build();
                 }
