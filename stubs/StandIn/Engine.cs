@@ -232,7 +232,8 @@ namespace StandIn
         }
 
         /// <summary>As Unity's serializer does for a script in a scene, gives its serialized
-        /// string, array and list fields that are still null an empty value.</summary>
+        /// string, array and list fields that are still null an empty value (it leaves
+        /// multidimensional arrays alone).</summary>
         private static void Serialize(Component c)
         {
             for (Type t = c.GetType(); t != null && t.Assembly != typeof(Engine).Assembly; t = t.BaseType)
@@ -247,7 +248,7 @@ namespace StandIn
                     {
                         f.SetValue(c, "");
                     }
-                    else if (f.FieldType.IsArray)
+                    else if (f.FieldType.IsArray && f.FieldType.GetArrayRank() == 1)
                     {
                         f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
                     }
