@@ -32,6 +32,7 @@ namespace Host
         private readonly Dictionary<Text, string> shown = new Dictionary<Text, string>();
         private readonly Dictionary<GameObject, bool> visible = new Dictionary<GameObject, bool>(ReferenceEqualityComparer.Instance);
         private readonly Dictionary<Text, (string, int)> changing = new Dictionary<Text, (string, int)>();
+        private readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
         /// <summary>Each line printed, for the tests to read.</summary>
         public readonly List<string> Lines = new List<string>();
@@ -77,6 +78,8 @@ namespace Host
             changing.Clear();
             visible.Clear();
             Kit.Watched.Clear();
+            Kit.Values.Clear();
+            values.Clear();
             Scenes.Build(scene);
             arrived = true;
         }
@@ -167,6 +170,16 @@ namespace Host
             foreach (Button button in (Button[])Resources.FindObjectsOfTypeAll(typeof(Button)))
             {
                 See(button.gameObject, button.name);
+            }
+            // A scene's values are read once its first frame has run.
+            foreach (KeyValuePair<string, Func<string>> pair in arrived ? new List<KeyValuePair<string, Func<string>>>() : Kit.Values.ToList())
+            {
+                string now = pair.Value();
+                if (!values.TryGetValue(pair.Key, out string before) || before != now)
+                {
+                    values[pair.Key] = now;
+                    Print(pair.Key + ": " + now);
+                }
             }
             foreach (KeyValuePair<GameObject, string> pair in Kit.Watched.ToList())
             {

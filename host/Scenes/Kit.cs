@@ -150,6 +150,10 @@ namespace Host
             Watched[go] = label;
         }
 
+        /// <summary>Values the host prints as "label: value" when they change (a picture shown,
+        /// a dial's angle), besides texts.</summary>
+        public static readonly Dictionary<string, Func<string>> Values = new Dictionary<string, Func<string>>();
+
         /// <summary>The animation event of a fade clip: after its length the image's alpha is
         /// where the fade ends, and ScreenFader.AnimationComplete is called.</summary>
         public static ScreenFader Fader(Transform parent = null)
