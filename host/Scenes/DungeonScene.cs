@@ -10,7 +10,7 @@ namespace Host
         public static void Build()
         {
             Player.Build();
-            TitleScene.Services();
+            MapScene.Managers();
 
             GameObject dungeonObject = Kit.Make("Dungeon", null, typeof(SpriteRenderer), typeof(Image), typeof(MusicInDungeon), typeof(EnemySetup),
                 typeof(SearchBlock), typeof(LoadNewArea), typeof(DungeonSettings), typeof(LoadDungeonBattle), typeof(LayoutCreator));
@@ -32,6 +32,13 @@ namespace Host
 
             DungeonMap map = Kit.Add<DungeonMap>("DungeonMap");
             Kit.Fill(map, ("fastMap", 81));
+
+            // What the screen shows besides texts: the view, the compass, the square the minimap
+            // centres on, and the floor's map.
+            Kit.Values["view"] = () => dungeon.dungeonPane.sprite?.name;
+            Kit.Values["compass"] = () => dungeon.compassFront.transform.rotation.z.ToString();
+            Kit.Values["square"] = () => "floor " + dungeon.dgnId + " at " + dungeon.x + "," + dungeon.y;
+            Kit.Values["map"] = () => map.mapDisplay.enabled ? map.mapDisplay.sprite?.name : "hidden";
         }
     }
 }
