@@ -172,7 +172,7 @@ namespace Host
                 See(button.gameObject, button.name);
             }
             // A scene's values are read once its first frame has run.
-            foreach (KeyValuePair<string, Func<string>> pair in arrived ? new List<KeyValuePair<string, Func<string>>>() : Kit.Values.ToList())
+            foreach (KeyValuePair<string, Func<string>> pair in Kit.Values.Where(p => !arrived).ToList())
             {
                 string now = pair.Value();
                 if (!values.TryGetValue(pair.Key, out string before) || before != now)
