@@ -61,6 +61,9 @@ namespace Host
             manager.dBox = Kit.Make("dBox", dialogue.transform, typeof(Image));
             manager.dText = Kit.Text("dText", manager.dBox.transform);
             manager.faceBox = Kit.Add<Image>("faceBox", manager.dBox.transform);
+            // The scene's dialogue box holds one blank line until a talk fills it, so that an idle
+            // box does not free the player every frame while an event or a door holds him.
+            manager.dialogueLines = new[] { "" };
             typewriter.isDialogueBox = true;
             typewriter.uiText = manager.dText;
             typewriter.charPrintDelay = 0.03f;
