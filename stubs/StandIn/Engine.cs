@@ -203,7 +203,12 @@ namespace StandIn
             {
                 try
                 {
-                    m.Invoke(c, m.GetParameters().Length == 0 ? null : args);
+                    // As in Unity, a message that returns IEnumerator (Start, OnTriggerEnter2D...)
+                    // runs as a coroutine.
+                    if (m.Invoke(c, m.GetParameters().Length == 0 ? null : args) is IEnumerator routine && c is MonoBehaviour owner)
+                    {
+                        StartCoroutine(owner, routine);
+                    }
                 }
                 catch (TargetInvocationException e)
                 {
@@ -232,7 +237,8 @@ namespace StandIn
         }
 
         /// <summary>As Unity's serializer does for a script in a scene, gives its serialized
-        /// string, array and list fields that are still null an empty value.</summary>
+        /// string, array and list fields that are still null an empty value (it leaves
+        /// multidimensional arrays alone).</summary>
         private static void Serialize(Component c)
         {
             for (Type t = c.GetType(); t != null && t.Assembly != typeof(Engine).Assembly; t = t.BaseType)
@@ -247,7 +253,7 @@ namespace StandIn
                     {
                         f.SetValue(c, "");
                     }
-                    else if (f.FieldType.IsArray)
+                    else if (f.FieldType.IsArray && f.FieldType.GetArrayRank() == 1)
                     {
                         f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
                     }
@@ -449,18 +455,19 @@ namespace StandIn
             return a.GetHashCode() <= b.GetHashCode() ? (a, b) : (b, a);
         }
 
+        /// <summary>As in Unity, trigger messages reach disabled scripts too, on active objects.</summary>
         private static void TriggerMessage(string message, Collider2D a, Collider2D b)
         {
             foreach (MonoBehaviour m in a.gameObject.components.OfType<MonoBehaviour>().ToList())
             {
-                if (m.isActiveAndEnabled && !b.destroyed)
+                if (m.gameObject.activeInHierarchy && !b.destroyed)
                 {
                     Send(m, message, b);
                 }
             }
             foreach (MonoBehaviour m in b.gameObject.components.OfType<MonoBehaviour>().ToList())
             {
-                if (m.isActiveAndEnabled && !a.destroyed)
+                if (m.gameObject.activeInHierarchy && !a.destroyed)
                 {
                     Send(m, message, a);
                 }

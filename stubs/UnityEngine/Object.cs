@@ -363,9 +363,8 @@ namespace UnityEngine
             return children.ToList().GetEnumerator();
         }
 
-        /// <summary>Called on an inactive object, the search takes that object and all below it
-        /// (the game sets the texts of hidden buttons this way); on an active one it skips
-        /// inactive children unless asked.</summary>
+        /// <summary>Called on an inactive object, its children are searched as well (the game
+        /// reads the labels of buttons it has hidden).</summary>
         internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             List<T> found = new List<T>();
