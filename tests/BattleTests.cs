@@ -138,22 +138,12 @@ namespace Tests
         public void WalkingInABattleZoneLoadsItsBattleWithTheAccessoriesEffects()
         {
             using Play play = new Play();
-            Scenes.Additions.Add(scene =>
-            {
-                LoadBattle zone = Kit.Make("battleZone", null, typeof(BoxCollider2D)).AddComponent<LoadBattle>();
-                zone.transform.position = new Vector3(14, 0, 0);
-                zone.GetComponent<BoxCollider2D>().isTrigger = true;
-                zone.startBattle = 1;
-                zone.gAndS = 2;
-                zone.trackNumber = 3;
-                zone.enemyRange = new[] { 2 };
-            });
+            MapObjects.Use("battle");
+            MapObjects.Use("accessories");
             play.Game.Start("LunarPlace");
             Random.InitState(1);
             play.Game.Do("wait 0.5");
-            Party.players[0].equipment[4] = new PlayerItem(135);
-            Party.players[1].equipment[4] = new PlayerItem(134);
-            LoadBattle zone = GameObject.Find("battleZone").GetComponent<LoadBattle>();
+            LoadBattle zone = GameObject.Find("Battle zone").GetComponent<LoadBattle>();
             float startBattle = zone.startBattle;
             play.Game.Do("hold right 1");
             Assert.Equal(startBattle + startBattle / 3, zone.startBattle);

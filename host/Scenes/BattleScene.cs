@@ -121,6 +121,30 @@ namespace Host
             }
         }
 
+        /// <summary>A map's battle zone for a run (MapObjects set "battle"), 4 units right of the
+        /// first start point: walking a second in it starts enemy group 2 on background 2 with
+        /// music 3.</summary>
+        public static void Zone()
+        {
+            LoadBattle zone = MapObjects.Zone("Battle zone", new Vector3(14, 0, 0), 2f, null, typeof(LoadBattle)).GetComponent<LoadBattle>();
+            zone.startBattle = 1;
+            zone.gAndS = 2;
+            zone.trackNumber = 3;
+            zone.enemyRange = new[] { 2 };
+            MapObjects.Probe("battle zone", () => "walked " + zone.prepareBattle.ToString("F1") + " of " + zone.startBattle.ToString("F1"));
+        }
+
+        /// <summary>The accessories of a run (MapObjects set "accessories"): Daisy wears 135,
+        /// Herbert 134.</summary>
+        public static void Accessories()
+        {
+            MapObjects.OnStart(party =>
+            {
+                party.players[0].equipment[4] = new PlayerItem(135);
+                party.players[1].equipment[4] = new PlayerItem(134);
+            });
+        }
+
         /// <summary>A box image with its text on a child.</summary>
         private static Image Box(string name, Transform parent, string text)
         {

@@ -216,6 +216,8 @@ namespace Host
                 }
             },
             { "door", () => Door("Door", start + new Vector3(3, 0, 0), "Moon", "thetaOut") },
+            { "battle", BattleScene.Zone },
+            { "accessories", BattleScene.Accessories },
             { "doors", () =>
                 {
                     LoadNewArea earth = Door("Earth door", start + new Vector3(3, 0, 0), "Earth", "spaceplace4b");
