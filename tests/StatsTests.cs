@@ -42,7 +42,7 @@ namespace Tests
             Assert.True(play.Saw("texts3: Leather Cap"));
             play.NoErrors();
         }
-    
+
         [Fact]
         public void ItemsUseGiveAndDrop()
         {
@@ -64,7 +64,7 @@ namespace Tests
             Assert.Null(Daisy.items[12]);
             play.NoErrors();
         }
-    
+
         [Fact]
         public void SparePartsUpgradeTheGunAndRobotPartsTeachHerbert()
         {
@@ -72,14 +72,14 @@ namespace Tests
             Daisy.SetItemInInventory(new PlayerItem(213));
             Daisy.SetItemInInventory(new PlayerItem(215));
             play.Game.Do("menu right right space space down down down right right right space right space right space wait 0.5");
-            System.Console.WriteLine(string.Join("\n", play.Game.Lines));
             Assert.Equal(2, Daisy.items[0].itemId);
             Assert.Equal(2, Daisy.equipment[1].itemId);
+            Assert.True(play.Saw("texts4: Daisy's Gun Mk. II"));
             play.Game.Do("right right space space down down down right right right space right space right space wait 0.5");
             Assert.Equal(25, Herbert.magic[3].id);
             play.NoErrors();
         }
-    
+
         [Fact]
         public void SkillsHealAndSatelliteLinkUpReturns()
         {
@@ -95,12 +95,11 @@ namespace Tests
             Party.returnScene = "Moon";
             Party.returnPoint = "thetaOut";
             play.Game.Do("right right right space right space right right right right space right space wait 1");
-            System.Console.WriteLine(string.Join("\n", play.Game.Lines));
             Assert.True(play.Saw("[scene] Moon"));
             Assert.Equal(GameObject.Find("thetaOut").transform.position, Object.FindFirstObjectByType<PlayerController>().transform.position);
             play.NoErrors();
         }
-    
+
         [Fact]
         public void StatsCyberGearUpgradesAndKeyItems()
         {
@@ -130,7 +129,7 @@ namespace Tests
             Assert.True(play.Saw("texts2: LUNARIAN PIN : "));
             play.NoErrors();
         }
-    
+
         [Fact]
         public void DataPageReturnsToTitle()
         {
@@ -178,7 +177,7 @@ namespace Tests
             Assert.Equal(0f, Object.FindFirstObjectByType<MusicController>().bgMusic.volume);
             play.NoErrors();
         }
-    
+
         [Fact]
         public void EquipTakesOnlyTheHerosGearAndEquippedSlotsFollowTheBag()
         {

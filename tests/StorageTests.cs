@@ -106,7 +106,7 @@ namespace Tests
             Assert.False(GameObject.Find("blockade").GetComponent<BoxCollider2D>().enabled);
             touch.NoErrors();
         }
-    
+
         [Fact]
         public void StorageChestDepositWithdrawSwitchAndLeave()
         {
