@@ -244,25 +244,40 @@ namespace Tests
 
         private static readonly string[] Prefix = { "", "SP", "JP", "TK", "CH", "RU", "PO", "GR", "FR", "DG" };
 
-        [Fact]
-        public void EachLanguageCodeGivesTheMapAndStorageTheirTexts()
+        /// <summary>Loads a scene as the game does, the player carried over with its start point.</summary>
+        private static T Load<T>(Play play, string scene, string startPoint = null) where T : Object
         {
+            Object.FindFirstObjectByType<PlayerController>().startPoint = startPoint ?? "";
+            UnityEngine.SceneManagement.SceneManager.LoadScene(scene);
+            play.Game.Do("wait 0.5");
+            return Object.FindFirstObjectByType<T>();
+        }
+
+        [Fact]
+        public void EachLanguageCodeReachesTheTextsOfEveryScreen()
+        {
+            System.Environment.SetEnvironmentVariable("ROOM", "0 0 3 LunarPlace shopdoor 200");
             for (int code = 0; code < 10; code++)
             {
                 using Play play = new Play("LunarPlace");
-                Object.FindFirstObjectByType<PlayerController>().language = code;
+                PlayerController player = Object.FindFirstObjectByType<PlayerController>();
+                player.language = code;
+                player.gameStarted = true;
                 play.Game.Do("wait 1.5 interact three wait 0.5");
+                string item = (code == 9 ? "" : Prefix[code]) + "ItemDescription";
                 StatsGo stg = Object.FindFirstObjectByType<StatsGo>();
                 QuestDialogue quest = Object.FindFirstObjectByType<QuestManager>().questDialogue;
-                Assert.Equal((code == 9 ? "" : Prefix[code]) + "ItemDescription", stg.ides.GetType().Name);
+                Assert.Equal(item, stg.ides.GetType().Name);
                 Assert.Equal(Prefix[code] + "NpcDialogue", stg.npcs.GetType().Name);
                 Assert.Equal(Prefix[code] + "QuestDialogue", quest.GetType().Name);
                 Assert.True(play.Saw("journalText: " + quest.GetJournalText(Party).Replace("\n", " / ")));
                 Assert.True(play.Saw("texts1: [ESC] Menu"));
-                play.Game.Start("StorageRoom", "8010store");
-                Object.FindFirstObjectByType<PlayerController>().language = code;
-                play.Game.Do("wait 1");
-                Assert.Equal((code == 9 ? "" : Prefix[code]) + "ItemDescription", Object.FindFirstObjectByType<StorageInfo>().ides.GetType().Name);
+                Assert.Equal(Prefix[code] + "StoryDialogue", Load<TitlePage>(play, "TitlePage").sDialogue.GetType().Name);
+                Assert.Equal(Prefix[code] + "StoryDialogue", Load<StoryPage>(play, "Cutscene", "GoToMoon").sDialogue.GetType().Name);
+                Room room = Load<Room>(play, "Room");
+                Assert.Equal(Prefix[code] + "RoomDialogue", room.words.GetType().Name);
+                Assert.Equal(item, room.ides.GetType().Name);
+                Assert.Equal(item, Load<StorageInfo>(play, "StorageRoom", "8010store").ides.GetType().Name);
                 Assert.True(play.Saw("bubble_1: Inventory"));
                 play.NoErrors();
             }
