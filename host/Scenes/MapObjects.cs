@@ -112,6 +112,26 @@ namespace Host
             return lever;
         }
 
+        /// <summary>A chest: its sprite and solid box, its range (a ChestProperty trigger) on a
+        /// child, a switch chest's blockade above it, and an opener child that opens a switch chest
+        /// on contact if asked.</summary>
+        public static Chest Chest(Vector3 at, int id, int itemId = 0, bool opener = false)
+        {
+            GameObject go = Kit.Make("Chest" + id, null, typeof(SpriteRenderer), typeof(BoxCollider2D));
+            go.transform.position = at;
+            Chest chest = go.AddComponent<Chest>();
+            chest.id = id;
+            chest.itemId = itemId;
+            Zone("range", at, 1f, go.transform, typeof(ChestProperty));
+            chest.blockade = Kit.Make("blockade" + id, null, typeof(BoxCollider2D)).AddComponent<SpriteRenderer>();
+            chest.blockade.transform.position = at + new Vector3(0, 3, 0);
+            if (opener)
+            {
+                Zone("opener", at, 1f, go.transform, typeof(ChestOpener)).GetComponent<ChestOpener>().openerId = 10;
+            }
+            return chest;
+        }
+
         /// <summary>A cloud zone: entering it starts a generator at from that floats clouds and
         /// birds to the end point at to. Its prefabs sit under an inactive holder, as assets do.</summary>
         public static CloudManager Clouds(Vector3 at, Vector3 from, Vector3 to)
@@ -294,6 +314,45 @@ namespace Host
                         return "track " + Object.FindFirstObjectByType<MusicController>().currentTrack + " " + music.clip?.name + (music.isPlaying ? " playing" : "") + " from " + music.time;
                     });
                 }
+            },
+            { "chests", () =>
+                {
+                    int[][] chests = { new[] { 5, 71 }, new[] { 350, 0 }, new[] { 736, 436 }, new[] { 905, 905 }, new[] { 1100, 0 }, new[] { 650, 0 }, new[] { 660, 0 }, new[] { 8010, 0 } };
+                    for (int i = 0; i < chests.Length; i++)
+                    {
+                        Chest(start + new Vector3(2 * (i + 1), 0, 0), chests[i][0], chests[i][1], chests[i][0] == 660);
+                    }
+                    Probe("chests", () => "$" + Party().money + ", taken " + string.Join(" ", chests.Where(c => c[0] < 2000 && Party().treasure[c[0]]).Select(c => c[0]))
+                        + ", keys " + string.Join(" ", Party().keys.Where(k => k != null).Select(k => k.itemId)) + ", maps " + string.Join(" ", Enumerable.Range(0, 20).Where(m => Party().dgnmaps[m]))
+                        + ", blockades " + Open(GameObject.Find("blockade650").GetComponent<SpriteRenderer>()) + " " + Open(GameObject.Find("blockade660").GetComponent<SpriteRenderer>()));
+                }
+            },
+            { "fullbags", () => OnStart(party =>
+                {
+                    foreach (PlayerInfo hero in party.players)
+                    {
+                        while (hero.CheckForSpaceInInventory())
+                        {
+                            hero.SetItemInInventory(new PlayerItem(200));
+                        }
+                    }
+                })
+            },
+            { "menu", () => OnStart(party =>
+                {
+                    party.players[0].hp = 10;
+                    party.players[0].points = 1;
+                    foreach (int item in new[] { 71, 213, 215 })
+                    {
+                        party.players[0].SetItemInInventory(new PlayerItem(item));
+                    }
+                    party.AddKeyItem(420);
+                    party.AddKeyItem(436);
+                    party.players[1].magic[3] = new Magic(37);
+                    party.quests[0] = 20;
+                    party.returnScene = "Moon";
+                    party.returnPoint = "thetaOut";
+                })
             },
             { "clouds", () =>
                 {
