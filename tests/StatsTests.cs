@@ -264,7 +264,8 @@ namespace Tests
                 player.language = code;
                 player.gameStarted = true;
                 play.Game.Do("wait 1.5 interact three wait 0.5");
-                string item = (code == 9 ? "" : Prefix[code]) + "ItemDescription";
+                string shared = code == 9 ? "" : Prefix[code];
+                string item = shared + "ItemDescription";
                 StatsGo stg = Object.FindFirstObjectByType<StatsGo>();
                 QuestDialogue quest = Object.FindFirstObjectByType<QuestManager>().questDialogue;
                 Assert.Equal(item, stg.ides.GetType().Name);
@@ -277,9 +278,25 @@ namespace Tests
                 Room room = Load<Room>(play, "Room");
                 Assert.Equal(Prefix[code] + "RoomDialogue", room.words.GetType().Name);
                 Assert.Equal(item, room.ides.GetType().Name);
+                Assert.Equal(shared + "DungeonDialogue", Load<Dungeon>(play, "dungeon1", "dgnbunker1in").dWords.GetType().Name);
                 Assert.Equal(item, Load<StorageInfo>(play, "StorageRoom", "8010store").ides.GetType().Name);
                 Assert.True(play.Saw("bubble_1: Inventory"));
                 play.NoErrors();
+            }
+        }
+
+        [Fact]
+        public void BattleTakesEachCodesItemText()
+        {
+            using Play play = new Play("LunarPlace");
+            LanguageManager languages = Object.FindFirstObjectByType<LanguageManager>();
+            TurnBasedCombatStateMachine turn = Kit.Add<TurnBasedCombatStateMachine>("turn");
+            turn.myController = Object.FindFirstObjectByType<PlayerController>();
+            for (int code = 0; code < 10; code++)
+            {
+                turn.myController.language = code;
+                languages.SetBattleDialogue(turn);
+                Assert.Equal((code == 9 ? "" : Prefix[code]) + "ItemDescription", turn.ides.GetType().Name);
             }
         }
     }

@@ -8,32 +8,17 @@ namespace Tests
     /// <summary>J16 chests on the map and J17 the storage room.</summary>
     public class StorageTests
     {
-        /// <summary>LunarPlace with a chest as a map scene holds it, 2 units right of the start
-        /// point (its sprite and solid box, the ChestProperty child whose trigger box brings the
-        /// player in range, a switch chest's blockade, an opener child if asked); the player
-        /// walks into its range.</summary>
+        /// <summary>LunarPlace with a chest 2 units right of the start point; the player walks
+        /// into its range.</summary>
         private static Play Map(int id, int itemId = 0, bool opener = false)
         {
             Play play = new Play("LunarPlace");
             Scenes.Additions.Add(scene =>
             {
-                if (scene != "LunarPlace")
+                if (scene == "LunarPlace")
                 {
-                    return;
+                    MapObjects.Chest(new Vector3(12, 0, 0), id, itemId, opener);
                 }
-                GameObject go = Kit.Make("Chest", null, typeof(SpriteRenderer), typeof(BoxCollider2D));
-                Chest chest = go.AddComponent<Chest>();
-                chest.id = id;
-                chest.itemId = itemId;
-                Kit.Make("ChestProperty", go.transform, typeof(ChestProperty)).AddComponent<BoxCollider2D>().isTrigger = true;
-                chest.blockade = Kit.Make("blockade", null, typeof(SpriteRenderer), typeof(BoxCollider2D)).GetComponent<SpriteRenderer>();
-                if (opener)
-                {
-                    GameObject o = Kit.Make("ChestOpener", go.transform, typeof(BoxCollider2D));
-                    o.GetComponent<BoxCollider2D>().isTrigger = true;
-                    o.AddComponent<ChestOpener>().openerId = 10;
-                }
-                go.transform.position = new Vector3(12, 0, 0);
             });
             play.Game.Start("LunarPlace");
             play.Game.Do("wait 1.5 hold right 0.5 wait 0.5");
@@ -100,10 +85,10 @@ namespace Tests
         {
             using Play play = Map(650);
             play.Game.Do("space wait 1");
-            Assert.False(GameObject.Find("blockade").GetComponent<BoxCollider2D>().enabled);
+            Assert.False(GameObject.Find("blockade650").GetComponent<BoxCollider2D>().enabled);
             Assert.False(Party.treasure[650]);
             using Play touch = Map(650, 0, true);
-            Assert.False(GameObject.Find("blockade").GetComponent<BoxCollider2D>().enabled);
+            Assert.False(GameObject.Find("blockade650").GetComponent<BoxCollider2D>().enabled);
             touch.NoErrors();
         }
 
