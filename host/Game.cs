@@ -34,6 +34,9 @@ namespace Host
         private readonly Dictionary<Text, (string, int)> changing = new Dictionary<Text, (string, int)>();
         private readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
+        /// <summary>The seed of the random draws of each start; the clock's when not set.</summary>
+        public int? Seed;
+
         /// <summary>Each line printed, for the tests to read.</summary>
         public readonly List<string> Lines = new List<string>();
 
@@ -52,7 +55,7 @@ namespace Host
         public void Start(string scene, string startPoint = null)
         {
             Engine.Reset();
-            UnityEngine.Random.InitState(Environment.TickCount);
+            UnityEngine.Random.InitState(Seed ?? Environment.TickCount);
             foreach ((Type type, string flag) in new[] { (typeof(PlayerController), "playerExists"), (typeof(CameraController), "cameraExists"), (typeof(MusicController), "mcExists") })
             {
                 type.GetField(flag, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, false);

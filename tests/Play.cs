@@ -9,7 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A fresh play session for a test: the world reset, saves in a folder of its own.</summary>
+    /// <summary>A fresh play session for a test: the world reset, saves in a folder of its own,
+    /// the same random draws each run.</summary>
     public class Play : IDisposable
     {
         public readonly Game Game = new Game(TextWriter.Null);
@@ -19,6 +20,7 @@ namespace Tests
         {
             Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", folder);
             Scenes.Additions.Clear();
+            Game.Seed = 1;
             Game.Start(scene);
         }
 

@@ -18,7 +18,7 @@ namespace StandIn
         internal static readonly List<GameObject> Objects = new List<GameObject>();
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static readonly List<Timer> timers = new List<Timer>();
-        private static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
+        private static readonly List<(Collider2D, Collider2D)> touching = new List<(Collider2D, Collider2D)>();
         private static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         private static bool loading;
         private static readonly List<Component> pendingAwake = new List<Component>();
@@ -106,7 +106,7 @@ namespace StandIn
                     DestroyNow(go);
                 }
             }
-            touching.RemoveWhere(p => p.Item1.destroyed || p.Item2.destroyed);
+            touching.RemoveAll(p => p.Item1.destroyed || p.Item2.destroyed);
             UnityEngine.SceneManagement.SceneManager.activeName = name;
             loading = true;
             try
@@ -418,7 +418,9 @@ namespace StandIn
             }
             List<Collider2D> colliders = Objects.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
-            HashSet<(Collider2D, Collider2D)> now = new HashSet<(Collider2D, Collider2D)>();
+            // Pairs in the order the objects were made, so that each run sends the same messages
+            // in the same order.
+            List<(Collider2D, Collider2D)> now = new List<(Collider2D, Collider2D)>();
             foreach (Collider2D a in colliders)
             {
                 Rigidbody2D body = a.GetComponentInParent<Rigidbody2D>();
@@ -432,27 +434,32 @@ namespace StandIn
                     {
                         continue;
                     }
-                    if (a.Overlaps(b))
+                    (Collider2D, Collider2D) pair = colliders.IndexOf(a) < colliders.IndexOf(b) ? (a, b) : (b, a);
+                    if (a.Overlaps(b) && !Holds(now, pair))
                     {
-                        now.Add(Order(a, b));
+                        now.Add(pair);
                     }
                 }
             }
-            foreach ((Collider2D, Collider2D) pair in touching.Where(p => !now.Contains(p)).ToList())
+            foreach ((Collider2D, Collider2D) pair in touching.Where(p => !Holds(now, p)).ToList())
             {
-                touching.Remove(pair);
+                touching.RemoveAll(p => Holds(new List<(Collider2D, Collider2D)> { p }, pair));
                 TriggerMessage("OnTriggerExit2D", pair.Item1, pair.Item2);
             }
             foreach ((Collider2D, Collider2D) pair in now)
             {
-                bool entered = touching.Add(pair);
+                bool entered = !Holds(touching, pair);
+                if (entered)
+                {
+                    touching.Add(pair);
+                }
                 TriggerMessage(entered ? "OnTriggerEnter2D" : "OnTriggerStay2D", pair.Item1, pair.Item2);
             }
         }
 
-        private static (Collider2D, Collider2D) Order(Collider2D a, Collider2D b)
+        private static bool Holds(List<(Collider2D, Collider2D)> pairs, (Collider2D, Collider2D) pair)
         {
-            return a.GetHashCode() <= b.GetHashCode() ? (a, b) : (b, a);
+            return pairs.Any(p => ReferenceEquals(p.Item1, pair.Item1) && ReferenceEquals(p.Item2, pair.Item2));
         }
 
         /// <summary>As in Unity, trigger messages reach disabled scripts too, on active objects.</summary>
