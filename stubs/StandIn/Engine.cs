@@ -443,7 +443,7 @@ namespace StandIn
             }
             foreach ((Collider2D, Collider2D) pair in touching.Where(p => !Holds(now, p)).ToList())
             {
-                touching.RemoveAll(p => Holds(new List<(Collider2D, Collider2D)> { p }, pair));
+                touching.RemoveAll(p => Same(p, pair));
                 TriggerMessage("OnTriggerExit2D", pair.Item1, pair.Item2);
             }
             foreach ((Collider2D, Collider2D) pair in now)
@@ -457,9 +457,14 @@ namespace StandIn
             }
         }
 
+        private static bool Same((Collider2D, Collider2D) p, (Collider2D, Collider2D) q)
+        {
+            return ReferenceEquals(p.Item1, q.Item1) && ReferenceEquals(p.Item2, q.Item2);
+        }
+
         private static bool Holds(List<(Collider2D, Collider2D)> pairs, (Collider2D, Collider2D) pair)
         {
-            return pairs.Any(p => ReferenceEquals(p.Item1, pair.Item1) && ReferenceEquals(p.Item2, pair.Item2));
+            return pairs.Any(p => Same(p, pair));
         }
 
         /// <summary>As in Unity, trigger messages reach disabled scripts too, on active objects.</summary>
