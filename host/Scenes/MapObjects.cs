@@ -215,6 +215,15 @@ namespace Host
                     Probe("quest", () => "quests[40] " + Party().quests[40] + ", gold coin " + (Party().keys[36] != null ? "held" : "gone"));
                 }
             },
+            { "credits", () =>
+                {
+                    VillagerMovement[] npcs = Enumerable.Range(0, 3).Select(i => Villager("Crew" + i, start + new Vector3(4 + i, 6, 0), 0)).ToArray();
+                    Quest(start + new Vector3(3, 0, 0), 524, 45, 0, 10, npcs);
+                    CreditsRun run = Kit.Add<CreditsRun>("CreditsRun");
+                    Kit.Fill(run);
+                    Kit.Text("creditsText", run.transform);
+                }
+            },
             { "spanish", () => Object.FindFirstObjectByType<PlayerController>().language = 1 },
             { "deskevent", () =>
                 {
