@@ -291,11 +291,15 @@ namespace StandIn
             }
         }
 
+        /// <summary>The enabled scripts on active objects in the object's tree.</summary>
         internal static List<MonoBehaviour> LiveBehaviours(GameObject go)
         {
-            return go.transform.GetComponentsInChildren<MonoBehaviour>(false).Where(m => m.enabled).ToList();
+            return go.transform.GetComponentsInChildren<MonoBehaviour>(true).Where(m => m.isActiveAndEnabled).ToList();
         }
 
+        /// <summary>After an object was activated, deactivated or moved: OnDisable for the scripts
+        /// no longer live, whose coroutines stop with those of every script gone inactive; Awake
+        /// and OnEnable for those that came alive.</summary>
         internal static void ActivationChanged(GameObject go, List<MonoBehaviour> before)
         {
             if (loading)
@@ -303,12 +307,16 @@ namespace StandIn
                 return;
             }
             List<MonoBehaviour> after = LiveBehaviours(go);
-            foreach (MonoBehaviour m in before.Except(after))
+            MonoBehaviour[] all = go.transform.GetComponentsInChildren<MonoBehaviour>(true);
+            foreach (MonoBehaviour m in all.Where(m => !m.gameObject.activeInHierarchy))
             {
                 coroutines.Where(c => c.owner == m).ToList().ForEach(c => c.Stop());
+            }
+            foreach (MonoBehaviour m in before.Except(after))
+            {
                 Send(m, "OnDisable");
             }
-            foreach (MonoBehaviour m in go.transform.GetComponentsInChildren<MonoBehaviour>(false))
+            foreach (MonoBehaviour m in all.Where(m => m.gameObject.activeInHierarchy))
             {
                 if (!m.awoken)
                 {
