@@ -179,13 +179,16 @@ namespace Host
                 See(button.gameObject, button.name);
             }
             // A scene's values are read once its first frame has run.
-            foreach (KeyValuePair<string, Func<string>> pair in Kit.Values.Where(p => !arrived).ToList())
+            if (!arrived)
             {
-                string now = pair.Value();
-                if (!values.TryGetValue(pair.Key, out string before) || before != now)
+                foreach (KeyValuePair<string, Func<string>> pair in Kit.Values.ToList())
                 {
-                    values[pair.Key] = now;
-                    Print(pair.Key + ": " + now);
+                    string now = pair.Value();
+                    if (!values.TryGetValue(pair.Key, out string before) || before != now)
+                    {
+                        values[pair.Key] = now;
+                        Print(pair.Key + ": " + now);
+                    }
                 }
             }
             foreach (KeyValuePair<GameObject, string> pair in Kit.Watched.ToList())

@@ -143,7 +143,7 @@ namespace Host
         }
 
         /// <summary>Objects whose showing and hiding the host prints, besides texts and buttons.</summary>
-        public static readonly System.Collections.Generic.Dictionary<GameObject, string> Watched = new System.Collections.Generic.Dictionary<GameObject, string>();
+        public static readonly Dictionary<GameObject, string> Watched = new Dictionary<GameObject, string>();
 
         public static void Shown(GameObject go, string label)
         {

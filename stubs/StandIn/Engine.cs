@@ -401,11 +401,6 @@ namespace StandIn
             }
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            coroutines.Where(c => c.owner == owner && c.Runs(routine)).ToList().ForEach(c => c.Stop());
-        }
-
         internal static void Invoke(MonoBehaviour owner, string method, float delay)
         {
             timers.Add(new Timer { due = Time.time + delay, owner = owner, action = () => Send(owner, method) });

@@ -15,11 +15,6 @@ namespace StandIn
             pressedAt.Clear();
         }
 
-        public bool IsPressed(string key)
-        {
-            return pressedAt.ContainsKey(key);
-        }
-
         /// <summary>Presses a key: it counts as pressed in the next frame, and the enabled
         /// actions bound to it are performed.</summary>
         public void Press(string key)

@@ -49,7 +49,6 @@ namespace UnityEngine
     {
         internal readonly MonoBehaviour owner;
         private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
-        private readonly IEnumerator first;
         internal bool done;
         private object waitingFor;
         private double resumeAt;
@@ -57,13 +56,7 @@ namespace UnityEngine
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             this.owner = owner;
-            first = routine;
             stack.Push(routine);
-        }
-
-        internal bool Runs(IEnumerator routine)
-        {
-            return ReferenceEquals(first, routine);
         }
 
         internal void Stop()
@@ -337,7 +330,6 @@ namespace UnityEngine
         public AudioClip clip;
         public float volume = 1f;
         public float time;
-        public bool loop;
         private bool playing;
 
         public bool isPlaying
