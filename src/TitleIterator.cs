@@ -190,7 +190,7 @@ public class TitleIterator : MonoBehaviour
         
 
 
-        if(myTitle.currentState == TitlePage.TitleState.GAMELOADING || myTitle.currentState == TitlePage.TitleState.NULLSTATE){
+        if(myTitle.currentState == TitlePage.TitleState.GAMELOADING || myTitle.currentState == TitlePage.TitleState.NULLSTATE || myTitle.currentState == TitlePage.TitleState.LOGO){
 
             return;
         }

@@ -22,5 +22,17 @@ namespace Tests
             Assert.True(play.Saw("instructionsText: View Controls"));
             play.NoErrors();
         }
+
+        [Fact]
+        public void SpaceDuringTheLogoIsIgnored()
+        {
+            using Play play = new Play();
+            play.Game.Do("wait 1 space wait 8");
+            Assert.False(play.Saw("[scene] Cutscene"));
+            Assert.True(play.Saw("narration: The year"));
+            play.Game.Do("space wait 2");
+            Assert.True(play.Saw("[shown] newButton"));
+            play.NoErrors();
+        }
     }
 }
