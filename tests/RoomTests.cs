@@ -167,6 +167,14 @@ namespace Tests
         }
 
         [Fact]
+        public void TownRoomTravelsToDreamAtDreamvrenter()
+        {
+            using Play play = Room("2 7 3 LunarPlace addon1a");
+            Press(play, "space");
+            Assert.True(play.Saw("[scene] Dream") && play.Saw("[player] at dreamvrenter"));
+        }
+
+        [Fact]
         public void ErebosStaysClosedUntilQuest29AndTheRoomIsLeft()
         {
             using Play play = Room("41 5 3 Moon door41");

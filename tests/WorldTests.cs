@@ -168,6 +168,12 @@ namespace Tests
             play.Game.Do("hold left 0.5 wait 1");
             Assert.True(play.Saw("[scene] Dream"));
             play.Game.Start("LunarPlace");
+            play.Game.Do("wait 1 hold up 0.5 wait 1");
+            Assert.True(play.Saw("[player] at sadness11a"));
+            play.Game.Start("LunarPlace");
+            play.Game.Do("wait 1 hold right 0.5 wait 1");
+            Assert.True(play.Saw("[player] at earthshipfail"));
+            play.Game.Start("LunarPlace");
             play.Game.Do("wait 1 hold down 0.5 wait 1");
             Assert.True(play.Saw("[scene] dungeon1") && Object.FindFirstObjectByType<PlayerController>().inDungeon);
             play.Game.Start("LunarPlace");

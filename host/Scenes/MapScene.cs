@@ -11,19 +11,19 @@ namespace Host
     /// </summary>
     public static class MapScene
     {
-        /// <summary>The start labels the code sends to each map: the literal exits of dungeons,
-        /// cutscenes and events, the return points of the location banners and the storage
+        /// <summary>The start labels the code sends to each map: the literal exits of dungeons, rooms,
+        /// doors, cutscenes and events, the return points of the location banners and the storage
         /// rooms' spawns. Each point stands 10 units right of the one before it.</summary>
         public static readonly Dictionary<string, string> StartPoints = new Dictionary<string, string>
         {
-            { "LunarPlace", "newgamestart addon1a delta1in deltain dungeon1Out dungeon1Training endlunar parsonsout troopercavein 8010store 8011store" },
+            { "LunarPlace", "newgamestart addon1a delta1in deltain dungeon1Out dungeon1Training endlunar EventBattle parsonsout troopercavein 8010store 8011store" },
             { "Moon", "dgnbunker1out dgnmooncave1b dgnmooncave2b dgnmooncave3b dgnmooncave4b dgnmooncave5b dgnmooncave6b dgnmtn1b dgnmtn20b dgnmtn21b dgnmtn2b dgnmtn30b dgnmtn3b thetaOut" },
             { "Elsewhere", "bio1aenter bio2aenter bio3aenter cable1a dgnbio2a3out dgnbio2aout dgnbio2bout dgnbio2c3out dgnbio2c4out dgnbio2cout dgnbio2dout dgnbio2eout fox1a harambe2a junkyard1a killer2a maint1a office1benter soviet1enter 8012store 8013store 8014store" },
             { "Castle", "alienplace1a crash1aenter crys1a dgnhive1b dgnhive1d gog1a gogendgame hive17a hive3end1f hive3enter junkyard2a nest1a nestend spaceplace1b spaceplace2b 8015store 8016store 8017store 8018store" },
-            { "Fortress", "aircast1a ara1a chem1c chemlabenter dgnchem11b dgnchem12b dgnchem13b dgnchem16b dgnchem17b dgnchem18b dgnchem19b dgnchem1b dgnchem20b dgnchem21b dgnchem2b dgnchem3b dgnchem4b dgnchem5b dgnchem7b dgnchem8b dgnchem9b dgnvela1b dgnvela3d dgnvelaside1b dgnvelaside2b dgnvelaside3b dgnvelaside4b dgnzelos1b dgnzelos2b dgnzelos3b dgnzelos4b dgnzelos5b dgnzelos6b dgnzelos9a dgnzelos9b eri1a erobos1b erobosend sadieend studio2a studioend studiotorture vela1a zelos1b zelos20a 8023store 8024store 8025store 8026store 8027store 8028store 8029store" },
+            { "Fortress", "aircast1a ara1a chem1c chemlabenter dgnchem11b dgnchem12b dgnchem13b dgnchem16b dgnchem17b dgnchem18b dgnchem19b dgnchem1b dgnchem20b dgnchem21b dgnchem2b dgnchem3b dgnchem4b dgnchem5b dgnchem7b dgnchem8b dgnchem9b dgnvela1b dgnvela3d dgnvelaside1b dgnvelaside2b dgnvelaside3b dgnvelaside4b dgnzelos1b dgnzelos2b dgnzelos3b dgnzelos4b dgnzelos5b dgnzelos6b dgnzelos9a dgnzelos9b eri1a erobos1b erobosend govshipfail sadieend studio2a studioend studiotorture vela1a zelos1b zelos20a 8023store 8024store 8025store 8026store 8027store 8028store 8029store" },
             { "TerranPlace", "celeb1a cia1a fitness1a grove10b grove1a nukes1a ruinsend spaceplaceend 8019store 8020store 8021store 8022store" },
-            { "Earth", "dgnearthcave2 endwalka finalscenepoint spaceplace4b" },
-            { "Dream", "deepdream3a dreamtorture fear10a" },
+            { "Earth", "dgnearthcave2 earthshipfail endwalka finalscenepoint spaceplace4b" },
+            { "Dream", "deepdream3a dreamtorture dreamvrenter fear10a sadness10a sadness11a sadness12a sadness13a sadness14a sadness15a sadness16a" },
             { "Beyonds", "campsite3a campsite4a cata4a danceplace3a deepdream2b dgnmtn41a endmurph lostv1a neptuneenter" },
             { "Outworlds", "adult3a alphabase2a burrow1a coolweapon1a dgnadult1b dgnadult2a endabbott fallout1a palace1a psiplace1a psiplace2a" },
             { "Mystic", "endpercy otm21a tunnel1a tunnel3a 8030store 8031store 8032store" },
