@@ -182,7 +182,7 @@ namespace Tests
             player.startPoint = "dgnbunker1in";
             play.Game.Do("wait 1");
             player.inDungeon = true;
-            Random.InitState(1);
+            Random.InitState(3);
             LoadDungeonBattle steps = Object.FindFirstObjectByType<LoadDungeonBattle>();
             steps.gridOnMove = steps.gridForBattle - 1;
             play.Game.Do("up");

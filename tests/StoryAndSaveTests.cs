@@ -364,6 +364,18 @@ namespace Tests
         }
 
         [Fact]
+        public void PlayTimeGoesOnAcrossSceneLoads()
+        {
+            using Play play = new Play("LunarPlace");
+            play.Game.Do("wait 120");
+            SceneManager.LoadScene("Moon");
+            play.Game.Do("wait 60 " + DataPage + " down space down right right right space");
+            Assert.True(play.Saw("[scene] Moon"));
+            Assert.True(play.Saw("texts2: Daisy - Level 1 / Herbert - Level 1 / Time: 0:03"));
+            play.NoErrors();
+        }
+
+        [Fact]
         public void AchievementsAreCheckedEvery30SecondsAndSentOnce()
         {
             using Play play = new Play("LunarPlace");

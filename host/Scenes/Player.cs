@@ -5,11 +5,17 @@ namespace Host
 {
     /// <summary>The Player prefab that each scene holds: dais_0, tagged Player, with the party,
     /// its two heroes, the music and the accessories under it; and the camera that follows it.
-    /// The first copy is kept across scene loads and later copies remove themselves.</summary>
+    /// Only the scene a run starts at builds it: a scene loaded during play uses the kept player
+    /// and camera, as a later copy would remove itself after its party had reset the play time.</summary>
     public static class Player
     {
         public static PlayerController Build()
         {
+            PlayerController kept = UnityEngine.Object.FindFirstObjectByType<PlayerController>();
+            if (kept != null)
+            {
+                return kept;
+            }
             GameObject player = Kit.Make("dais_0", null, typeof(SpriteRenderer), typeof(Animator), typeof(Rigidbody2D), typeof(BoxCollider2D));
             player.tag = "Player";
             PlayerController controller = player.AddComponent<PlayerController>();
