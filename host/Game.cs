@@ -51,7 +51,7 @@ namespace Host
         }
 
         /// <summary>Starts a fresh world at the scene, as Unity's play mode does; a map scene
-        /// starts at the start point given, or at its first.</summary>
+        /// starts at the start point given, or at its first, and dungeon1 as its door enters it.</summary>
         public void Start(string scene, string startPoint = null)
         {
             Engine.Reset();
@@ -71,6 +71,12 @@ namespace Host
             else if (startPoint != null)
             {
                 Object.FindFirstObjectByType<PlayerController>().startPoint = startPoint;
+            }
+            // A door into dungeon1 marks the player as inside a dungeon (LoadNewArea), after the
+            // player's own Start has cleared it.
+            if (scene == "dungeon1")
+            {
+                MapObjects.OnStart(party => party.GetComponentInParent<PlayerController>().inDungeon = true);
             }
         }
 

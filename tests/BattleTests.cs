@@ -181,20 +181,19 @@ namespace Tests
             PlayerController player = Object.FindFirstObjectByType<PlayerController>();
             player.startPoint = "dgnbunker1in";
             play.Game.Do("wait 1");
-            player.inDungeon = true;
             Random.InitState(1);
             LoadDungeonBattle steps = Object.FindFirstObjectByType<LoadDungeonBattle>();
             steps.gridOnMove = steps.gridForBattle - 1;
             play.Game.Do("up");
             Dungeon dungeon = Object.FindFirstObjectByType<Dungeon>();
-            (int, int, int) square = (dungeon.dgnId, dungeon.x, dungeon.y);
+            (int, int, int, string) square = (dungeon.dgnId, dungeon.x, dungeon.y, dungeon.direction);
             play.Game.Do("wait 1");
             Assert.True(play.Saw("[scene] Battle"));
             Assert.Equal(new[] { 25, 3 }, Party.battle[0..2]);
             play.Game.Do("wait 2.5 right right right right space wait 3 space wait 1");
             Assert.True(play.Saw("[scene] dungeon1"));
             dungeon = Object.FindFirstObjectByType<Dungeon>();
-            Assert.Equal(square, (dungeon.dgnId, dungeon.x, dungeon.y));
+            Assert.Equal(square, (dungeon.dgnId, dungeon.x, dungeon.y, dungeon.direction));
             play.NoErrors();
         }
     }

@@ -168,8 +168,6 @@ namespace Tests
             party.players[0].SetItemInInventory(new PlayerItem(220));
             int beacons = party.players[0].items.Count(i => i != null && i.itemId == 220);
             int slot = System.Array.FindIndex(party.players[0].items, i => i != null && i.itemId == 220);
-            // The door into a dungeon marks the player as inside one.
-            Object.FindFirstObjectByType<PlayerController>().inDungeon = true;
             play.Game.Do("up up up menu wait 0.5 right right space wait 0.5 space wait 0.5 " + Words("right", slot + 1)
                 + " space wait 0.5 right space wait 0.5 right space wait 1");
             Assert.Equal(2, play.Game.Lines.Count(l => l == "[scene] dungeon1"));
