@@ -59,9 +59,9 @@ namespace Tests
             Assert.True(play.Saw("dText: DAISY:  … so Doctor Forrest is dead and the infected are moving out to the surrounding biospheres."));
             play.Game.Do("space wait 0.5");
             Assert.True(play.Saw("dText: DOCTOR PARSONS:  I see... Sad to hear"));
-            play.Game.Do("space hold right 0.5");
+            play.Game.Do("space hold down 0.5");
             Assert.False(Object.FindFirstObjectByType<DialogueManager>().dBox.activeSelf);
-            Assert.Equal(12.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
+            Assert.Equal(-2.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.y, 1);
             play.NoErrors();
         }
 
@@ -214,6 +214,22 @@ namespace Tests
             play.Game.Do("hold right 1 wait 0.5");
             Assert.True(play.Saw("probe push puzzle: blockade open"));
             play.NoErrors();
+        }
+
+        /// <summary>The puzzle set's two blockades stand at (0, 0): the push is cleared first, so the
+        /// unsolved one stops the player until the answer.</summary>
+        [Fact]
+        public void SolidBoxesStopThePlayerAndABlockadeLetsHimThroughOnceCleared()
+        {
+            using Play play = Map("puzzle");
+            play.Game.Do("hold right 1.7 hold left 4");
+            Assert.Equal(1f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
+            play.Game.Do("hold right 2.1 space wait 0.5 hold right 0.4 space wait 0.5 space wait 0.5 hold left 3");
+            Assert.Equal(-1.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
+            play.NoErrors();
+            using Play walk = Map("walk");
+            walk.Game.Do("hold left 3");
+            Assert.True(Object.FindFirstObjectByType<PlayerController>().transform.position.x > GameObject.Find("Villager").transform.position.x + 0.9f);
         }
 
         [Fact]

@@ -112,9 +112,10 @@ namespace Host
             return lever;
         }
 
-        /// <summary>A chest: its sprite and solid box, its range (a ChestProperty trigger) on a
-        /// child, a switch chest's blockade above it, and an opener child that opens a switch chest
-        /// on contact if asked.</summary>
+        /// <summary>A chest: its sprite and solid box, its range (a ChestProperty trigger wider than
+        /// the box, so that the player stopped by the box is in it) on a child, a switch chest's
+        /// blockade above it, and an opener child as wide that opens a switch chest on contact if
+        /// asked.</summary>
         public static Chest Chest(Vector3 at, int id, int itemId = 0, bool opener = false)
         {
             GameObject go = Kit.Make("Chest" + id, null, typeof(SpriteRenderer), typeof(BoxCollider2D));
@@ -122,12 +123,12 @@ namespace Host
             Chest chest = go.AddComponent<Chest>();
             chest.id = id;
             chest.itemId = itemId;
-            Zone("range", at, 1f, go.transform, typeof(ChestProperty));
+            Zone("range", at, 2f, go.transform, typeof(ChestProperty));
             chest.blockade = Kit.Make("blockade" + id, null, typeof(BoxCollider2D)).AddComponent<SpriteRenderer>();
             chest.blockade.transform.position = at + new Vector3(0, 3, 0);
             if (opener)
             {
-                Zone("opener", at, 1f, go.transform, typeof(ChestOpener)).GetComponent<ChestOpener>().openerId = 10;
+                Zone("opener", at, 2f, go.transform, typeof(ChestOpener)).GetComponent<ChestOpener>().openerId = 10;
             }
             return chest;
         }

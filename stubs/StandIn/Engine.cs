@@ -415,12 +415,24 @@ namespace StandIn
         private static void Physics()
         {
             List<Rigidbody2D> bodies = Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList();
-            foreach (Rigidbody2D body in bodies)
-            {
-                body.transform.position += (Vector3)(body.linearVelocity * FrameStep);
-            }
             List<Collider2D> colliders = Objects.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
+            // A body moves along x and then y, each on its own so that it slides along a box; a
+            // step is refused where one of its solid boxes would newly overlap a solid box of
+            // another body or of none (one already inside a box can move out).
+            foreach (Rigidbody2D body in bodies)
+            {
+                foreach (Vector2 step in new[] { new Vector2(body.linearVelocity.x, 0), new Vector2(0, body.linearVelocity.y) })
+                {
+                    Vector3 from = body.transform.position;
+                    List<(Collider2D, Collider2D)> before = Contacts(body, colliders);
+                    body.transform.position += (Vector3)(step * FrameStep);
+                    if (Contacts(body, colliders).Any(p => !Holds(before, p)))
+                    {
+                        body.transform.position = from;
+                    }
+                }
+            }
             // Pairs in the order the objects were made, so that each run sends the same messages
             // in the same order.
             List<(Collider2D, Collider2D)> now = new List<(Collider2D, Collider2D)>();
@@ -458,6 +470,14 @@ namespace StandIn
                 }
                 TriggerMessage(entered ? "OnTriggerEnter2D" : "OnTriggerStay2D", pair.Item1, pair.Item2);
             }
+        }
+
+        /// <summary>The pairs of the body's solid boxes and the solid boxes of others that overlap.</summary>
+        private static List<(Collider2D, Collider2D)> Contacts(Rigidbody2D body, List<Collider2D> colliders)
+        {
+            List<Collider2D> solids = colliders.Where(c => !c.isTrigger).ToList();
+            return solids.Where(a => a.GetComponentInParent<Rigidbody2D>() == body)
+                .SelectMany(a => solids.Where(b => b.GetComponentInParent<Rigidbody2D>() != body && a.Overlaps(b)).Select(b => (a, b))).ToList();
         }
 
         private static bool Same((Collider2D, Collider2D) p, (Collider2D, Collider2D) q)
