@@ -216,20 +216,27 @@ namespace Tests
             play.NoErrors();
         }
 
-        /// <summary>The puzzle set's two blockades stand at (0, 0): the push is cleared first, so the
-        /// unsolved one stops the player until the answer.</summary>
+        /// <summary>Walking right from the start, the unsolved puzzle's blockade stops the player at
+        /// contact until the answer and the first lever's until the lever; the walk set's villager
+        /// stops him too.</summary>
         [Fact]
         public void SolidBoxesStopThePlayerAndABlockadeLetsHimThroughOnceCleared()
         {
+            Func<float> x = () => Object.FindFirstObjectByType<PlayerController>().transform.position.x;
             using Play play = Map("puzzle");
-            play.Game.Do("hold right 1.7 hold left 4");
-            Assert.Equal(1f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
-            play.Game.Do("hold right 2.1 space wait 0.5 hold right 0.4 space wait 0.5 space wait 0.5 hold left 3");
-            Assert.Equal(-1.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
+            play.Game.Do("hold right 1.5");
+            Assert.Equal(16f, x(), 3);
+            play.Game.Do("hold left 0.9 space wait 0.5 hold right 0.4 space wait 0.5 space wait 0.5 hold right 1.5");
+            Assert.Equal(21f, x(), 3);
             play.NoErrors();
+            using Play lever = Map("lever");
+            lever.Game.Do("hold right 1");
+            Assert.Equal(12.5f, x(), 3);
+            lever.Game.Do("space wait 0.5 hold right 0.8");
+            Assert.Equal(16.5f, x(), 3);
             using Play walk = Map("walk");
             walk.Game.Do("hold left 3");
-            Assert.True(Object.FindFirstObjectByType<PlayerController>().transform.position.x > GameObject.Find("Villager").transform.position.x + 0.9f);
+            Assert.Equal(GameObject.Find("Villager").transform.position.x + 1.25f, x(), 3);
         }
 
         [Fact]

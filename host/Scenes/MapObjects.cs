@@ -69,7 +69,8 @@ namespace Host
         }
 
         /// <summary>A switch puzzle: its parts in a row from at, each with its range on a child,
-        /// and the blockade the right answer clears; with a trigger of its own it is a push puzzle.</summary>
+        /// and the blockade the right answer clears a unit past the last part; with a trigger of its
+        /// own it is a push puzzle, its blockade a unit past that trigger.</summary>
         public static PuzzleManager Puzzle(Vector3 at, int puzzleId, int[] answer, bool push = false)
         {
             GameObject go = push ? Zone("PuzzleManager", at, 1f) : Kit.Make("PuzzleManager");
@@ -79,7 +80,8 @@ namespace Host
             puzzle.puzzleId = puzzleId;
             puzzle.answerKey = answer;
             puzzle.puzzleKey = new int[answer.Length];
-            Kit.Make("PuzzleBlockade", go.transform, typeof(SpriteRenderer), typeof(BoxCollider2D), typeof(Animator), typeof(PuzzleBlockade));
+            Kit.Make("PuzzleBlockade", go.transform, typeof(SpriteRenderer), typeof(BoxCollider2D), typeof(Animator), typeof(PuzzleBlockade))
+                .transform.position = at + new Vector3(2 * answer.Length + 1, 0, 0);
             for (int i = 0; i < answer.Length && !push; i++)
             {
                 GameObject part = Kit.Make("PuzzleObject" + i, go.transform, typeof(SpriteRenderer));
@@ -91,7 +93,8 @@ namespace Host
         }
 
         /// <summary>A lever under the QuestManager, tagged LeverQuest, with its range on a child and
-        /// the blockade it clears; a teleporter lever (event 3) holds its LoadNewArea to level.</summary>
+        /// the blockade it clears just past that range; a teleporter lever (event 3) holds its
+        /// LoadNewArea to level, and its blockade stands past that.</summary>
         public static SwitchQuest Lever(Vector3 at, int eventId, int location, int post, string level = null, string exit = null)
         {
             GameObject go = Kit.Make("Lever", Object.FindFirstObjectByType<QuestManager>().transform, typeof(SpriteRenderer));
@@ -103,6 +106,7 @@ namespace Host
             lever.postEventNumber = post;
             Zone("range", at, 1f, go.transform, typeof(SwitchProperty));
             lever.blockade = Kit.Make("blockade", go.transform, typeof(BoxCollider2D)).AddComponent<SpriteRenderer>();
+            lever.blockade.transform.position = at + new Vector3(eventId == 3 ? 4 : 1.5f, 0, 0);
             if (eventId == 3)
             {
                 LoadNewArea teleporter = Door("Teleporter", at + new Vector3(2, 0, 0), level, exit, go.transform);
@@ -274,6 +278,7 @@ namespace Host
                     PuzzleManager push = Puzzle(start + new Vector3(8, 0, 0), 0, new int[0], true);
                     Probe("puzzle", () => "key " + string.Join(" ", puzzle.puzzleKey) + ", blockade " + Open(puzzle.blockade));
                     Probe("push puzzle", () => "blockade " + Open(push.blockade));
+                    Probe("player", () => Where(Object.FindFirstObjectByType<PlayerController>()));
                 }
             },
             { "lever", () =>
@@ -282,6 +287,7 @@ namespace Host
                     Animator teleporter = Lever(start + new Vector3(6, 0, 0), 3, 0, 0, "Moon", "thetaOut").GetComponentInChildren<Animator>();
                     Probe("lever", () => "quests[41] " + Party().quests[41] + ", blockade " + Open(lever.blockade));
                     Probe("teleporter", () => "AnimNumber " + (teleporter.parameters.TryGetValue("AnimNumber", out object n) ? n : 0) + ", " + (teleporter.GetComponent<BoxCollider2D>().enabled ? "on" : "off"));
+                    Probe("player", () => Where(Object.FindFirstObjectByType<PlayerController>()));
                 }
             },
             { "heal", () =>
@@ -337,6 +343,7 @@ namespace Host
                     Probe("chests", () => "$" + Party().money + ", taken " + string.Join(" ", chests.Where(c => c[0] < 2000 && Party().treasure[c[0]]).Select(c => c[0]))
                         + ", keys " + string.Join(" ", Party().keys.Where(k => k != null).Select(k => k.itemId)) + ", maps " + string.Join(" ", Enumerable.Range(0, 20).Where(m => Party().dgnmaps[m]))
                         + ", blockades " + Open(GameObject.Find("blockade650").GetComponent<SpriteRenderer>()) + " " + Open(GameObject.Find("blockade660").GetComponent<SpriteRenderer>()));
+                    Probe("player", () => Where(Object.FindFirstObjectByType<PlayerController>()));
                 }
             },
             { "fullbags", () => OnStart(party =>

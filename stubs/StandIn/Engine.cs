@@ -417,9 +417,10 @@ namespace StandIn
             List<Rigidbody2D> bodies = Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList();
             List<Collider2D> colliders = Objects.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
-            // A body moves along x and then y, each on its own so that it slides along a box; a
-            // step is refused where one of its solid boxes would newly overlap a solid box of
-            // another body or of none (one already inside a box can move out).
+            // A body moves along x and then y, each on its own so that it slides along a box; where
+            // a step takes one of its solid boxes into a solid box of another body or of none, it
+            // stops at contact with the nearest (the one it went deepest into), edges touching (one
+            // already inside a box can move out).
             foreach (Rigidbody2D body in bodies)
             {
                 foreach (Vector2 step in new[] { new Vector2(body.linearVelocity.x, 0), new Vector2(0, body.linearVelocity.y) })
@@ -427,6 +428,13 @@ namespace StandIn
                     Vector3 from = body.transform.position;
                     List<(Collider2D, Collider2D)> before = Contacts(body, colliders);
                     body.transform.position += (Vector3)(step * FrameStep);
+                    List<(Collider2D a, Collider2D b)> hit = Contacts(body, colliders).Where(p => !Holds(before, p)).ToList();
+                    if (hit.Count > 0)
+                    {
+                        Vector2 axis = step / (Math.Abs(step.x) + Math.Abs(step.y));
+                        body.transform.position -= (Vector3)(axis * hit.Max(p => Depth(p.a, p.b, axis)));
+                    }
+                    // Where rounding leaves it inside, it stays where it was.
                     if (Contacts(body, colliders).Any(p => !Holds(before, p)))
                     {
                         body.transform.position = from;
@@ -478,6 +486,14 @@ namespace StandIn
             List<Collider2D> solids = colliders.Where(c => !c.isTrigger).ToList();
             return solids.Where(a => a.GetComponentInParent<Rigidbody2D>() == body)
                 .SelectMany(a => solids.Where(b => b.GetComponentInParent<Rigidbody2D>() != body && a.Overlaps(b)).Select(b => (a, b))).ToList();
+        }
+
+        /// <summary>How far box a reaches into box b along the axis of the step (x or y).</summary>
+        private static float Depth(Collider2D a, Collider2D b, Vector2 axis)
+        {
+            Vector2 gap = (Vector2)a.transform.position + a.offset - ((Vector2)b.transform.position + b.offset);
+            Vector2 reach = (a.Extent + b.Extent) / 2f;
+            return axis.x != 0 ? reach.x - Math.Abs(gap.x) : reach.y - Math.Abs(gap.y);
         }
 
         private static bool Same((Collider2D, Collider2D) p, (Collider2D, Collider2D) q)
