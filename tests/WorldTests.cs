@@ -59,9 +59,9 @@ namespace Tests
             Assert.True(play.Saw("dText: DAISY:  … so Doctor Forrest is dead and the infected are moving out to the surrounding biospheres."));
             play.Game.Do("space wait 0.5");
             Assert.True(play.Saw("dText: DOCTOR PARSONS:  I see... Sad to hear"));
-            play.Game.Do("space hold right 0.5");
+            play.Game.Do("space hold down 0.5");
             Assert.False(Object.FindFirstObjectByType<DialogueManager>().dBox.activeSelf);
-            Assert.Equal(12.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.x, 1);
+            Assert.Equal(-2.5f, Object.FindFirstObjectByType<PlayerController>().transform.position.y, 1);
             play.NoErrors();
         }
 
@@ -220,6 +220,29 @@ namespace Tests
             play.Game.Do("hold right 1 wait 0.5");
             Assert.True(play.Saw("probe push puzzle: blockade open"));
             play.NoErrors();
+        }
+
+        /// <summary>Walking right from the start, the unsolved puzzle's blockade stops the player at
+        /// contact until the answer and the first lever's until the lever; the walk set's villager
+        /// stops him too.</summary>
+        [Fact]
+        public void SolidBoxesStopThePlayerAndABlockadeLetsHimThroughOnceCleared()
+        {
+            Func<float> x = () => Object.FindFirstObjectByType<PlayerController>().transform.position.x;
+            using Play play = Map("puzzle");
+            play.Game.Do("hold right 1.5");
+            Assert.Equal(16f, x(), 3);
+            play.Game.Do("hold left 0.9 space wait 0.5 hold right 0.4 space wait 0.5 space wait 0.5 hold right 1.5");
+            Assert.Equal(21f, x(), 3);
+            play.NoErrors();
+            using Play lever = Map("lever");
+            lever.Game.Do("hold right 1");
+            Assert.Equal(12.5f, x(), 3);
+            lever.Game.Do("space wait 0.5 hold right 0.8");
+            Assert.Equal(16.5f, x(), 3);
+            using Play walk = Map("walk");
+            walk.Game.Do("hold left 3");
+            Assert.Equal(GameObject.Find("Villager").transform.position.x + 1.25f, x(), 3);
         }
 
         [Fact]
