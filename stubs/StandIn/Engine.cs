@@ -417,6 +417,7 @@ namespace StandIn
             List<Rigidbody2D> bodies = Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList();
             List<Collider2D> colliders = Objects.Where(g => g.activeInHierarchy)
                 .SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
+            List<Collider2D> solids = colliders.Where(c => !c.isTrigger).ToList();
             // A body moves along x and then y, each on its own so that it slides along a box; where
             // a step takes one of its solid boxes into a solid box of another body or of none, it
             // stops at contact with the nearest (the one it went deepest into), edges touching (one
@@ -425,17 +426,21 @@ namespace StandIn
             {
                 foreach (Vector2 step in new[] { new Vector2(body.linearVelocity.x, 0), new Vector2(0, body.linearVelocity.y) })
                 {
+                    if (step.x == 0 && step.y == 0)
+                    {
+                        continue;
+                    }
                     Vector3 from = body.transform.position;
-                    List<(Collider2D, Collider2D)> before = Contacts(body, colliders);
+                    List<(Collider2D, Collider2D)> before = Contacts(body, solids);
                     body.transform.position += (Vector3)(step * FrameStep);
-                    List<(Collider2D a, Collider2D b)> hit = Contacts(body, colliders).Where(p => !Holds(before, p)).ToList();
+                    List<(Collider2D a, Collider2D b)> hit = Contacts(body, solids).Where(p => !Holds(before, p)).ToList();
                     if (hit.Count > 0)
                     {
                         Vector2 axis = step / (Math.Abs(step.x) + Math.Abs(step.y));
                         body.transform.position -= (Vector3)(axis * hit.Max(p => Depth(p.a, p.b, axis)));
                     }
                     // Where rounding leaves it inside, it stays where it was.
-                    if (Contacts(body, colliders).Any(p => !Holds(before, p)))
+                    if (Contacts(body, solids).Any(p => !Holds(before, p)))
                     {
                         body.transform.position = from;
                     }
@@ -481,9 +486,8 @@ namespace StandIn
         }
 
         /// <summary>The pairs of the body's solid boxes and the solid boxes of others that overlap.</summary>
-        private static List<(Collider2D, Collider2D)> Contacts(Rigidbody2D body, List<Collider2D> colliders)
+        private static List<(Collider2D, Collider2D)> Contacts(Rigidbody2D body, List<Collider2D> solids)
         {
-            List<Collider2D> solids = colliders.Where(c => !c.isTrigger).ToList();
             return solids.Where(a => a.GetComponentInParent<Rigidbody2D>() == body)
                 .SelectMany(a => solids.Where(b => b.GetComponentInParent<Rigidbody2D>() != body && a.Overlaps(b)).Select(b => (a, b))).ToList();
         }
