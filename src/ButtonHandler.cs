@@ -18,6 +18,7 @@ public class ButtonHandler : MonoBehaviour
     void Start()
     {
         dungeon = FindFirstObjectByType<Dungeon>();
+        stl = FindFirstObjectByType<StatsGo>();
         
     }
 
@@ -47,8 +48,7 @@ public class ButtonHandler : MonoBehaviour
     }
 
     public void LoadDungeonStats() {
-        // stl is never assigned in this class, so this line needs it set some other way before it
-        // runs.
+        // stl is looked up in Start, like the dungeon.
         stl.statsActive = true;
     }
 
