@@ -3,6 +3,7 @@ using UnityEngine;
 public class CloudManager : MonoBehaviour
 {
   public CloudGenerator[] cloudSpawn;
+  private bool spawningStarted;
     // Start is called before the first frame update
     void Start()
     {
@@ -17,9 +18,10 @@ public class CloudManager : MonoBehaviour
 
     private void OnTriggerEnter2D(Collider2D other)
     {
-      // Every player trigger entry restarts all generators.
-      if (other.gameObject.tag == "Player")
+      // The first player trigger entry starts all generators.
+      if (other.gameObject.tag == "Player" && !spawningStarted)
       {
+        spawningStarted = true;
         for (int i = 0; i < cloudSpawn.Length; i++)
         {
           cloudSpawn[i].BeginSpawnning();
