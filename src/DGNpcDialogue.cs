@@ -2227,10 +2227,9 @@ public class DGNpcDialogue : NpcDialogue{
         //SECTION 231
 
         case 231:
-            // dl has 3 + 1 = 4 slots, while the count and the portrait array list 3. Here the face
-            // lines and the text lines are not the same length.
+            // dl has 3 + 1 = 4 slots, and the count and the portrait array list 4 to match.
             dl = new string[3+1];
-            SetFaceLines(3,new int[3]{11,1,2});
+            SetFaceLines(4,new int[4]{11,11,11,11});
             dl[0]="I had over 12,000 followers across all social media platforms before our computer systems went down.  It's a tragedy, really.";
             dl[1]="I'd do anything to get followers.  I recorded a video of me breaking into a zoo to fight a chimpanzee.  I smashed my car to pieces with a sledgehammer just to get views.";
             dl[2]="By the end, I was just going around offering to suck off random strangers if they subscribed to my video channel.  This is so unfair!";
@@ -2240,9 +2239,9 @@ public class DGNpcDialogue : NpcDialogue{
         //SECTION 232
 
         case 232:
-            // dl has 4 + 1 = 5 slots, while the face data lists 3 entries.
+            // dl has 4 + 1 = 5 slots, and the face data lists 5 entries.
             dl = new string[4+1];
-            SetFaceLines(3,new int[3]{11,1,2});
+            SetFaceLines(5,new int[5]{11,11,11,11,11});
             dl[0]="These modern-day robots are so advanced, you can't even tell the difference between them and real humans.";
             dl[1]="I met one who was sleeping on a park bench, and he told me that he was a helper-bot that would make my life so much easier.";
             dl[2]="It's strange, though.  Since I've brought him home, he's only been sleeping in my bed, eating my food, and jacking off in my living room.";
@@ -2353,9 +2352,9 @@ public class DGNpcDialogue : NpcDialogue{
         //SECTION 242
 
         case 242:
-            // dl has three slots, but only dl[0] and dl[1] are assigned, so dl[2] stays null.
-            dl = new string[2+1];
-            SetFaceLines(3,new int[3]{11,1,2});
+            // dl has two slots, and both dl[0] and dl[1] are assigned.
+            dl = new string[1+1];
+            SetFaceLines(2,new int[2]{11,11});
             dl[0]="I can't believe all the computer systems went down.  We can't even get seen at a hospital anymore.";
             dl[1]="I was getting pec implants, but was paying for them in installments, so I only got one side done before everything got shut down.  It looks ridiculous!";
             break;
