@@ -52,10 +52,10 @@ public class EnemyCreation : MonoBehaviour
     public void CreateEnemy(int id)
     {
         // The enemy object is reused, so per-enemy flags are reset before the switch. canEffect
-        // goes back to true here, but mustFight is only ever set to true in this method and is
-        // never cleared by it.
+        // goes back to true here, and mustFight goes back to false.
         enemy.itemDropChance = 0;
         enemy.canEffect = true;
+        enemy.mustFight = false;
         // The id is stored before the switch, so an unknown id is still kept as given even though
         // the default branch builds the placeholder enemy.
         enemy.id = id;
