@@ -1510,7 +1510,7 @@ public class FRNpcDialogue : NpcDialogue
                 break;
             case 231:
                 dl = new string[4];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+                SetFaceLines(4, new int[] { 11, 11, 11, 11 });
                 dl[0] = "J'avais plus de 12\u00A0000 abonnés sur toutes les plateformes de médias sociaux avant que nos systèmes informatiques ne tombent en panne. C'est vraiment une tragédie.";
                 dl[1] = "Je ferais n'importe quoi pour avoir des followers. J'ai enregistré une vidéo de moi entrant par effraction dans un zoo pour combattre un chimpanzé. J'ai brisé ma voiture en morceaux avec un marteau juste pour avoir des vues.";
                 dl[2] = "À la fin, je proposais simplement de sucer des inconnus au hasard s'ils s'abonnaient à ma chaîne vidéo. C'est tellement injuste\u00A0!";
@@ -1518,7 +1518,7 @@ public class FRNpcDialogue : NpcDialogue
                 break;
             case 232:
                 dl = new string[5];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+                SetFaceLines(5, new int[] { 11, 11, 11, 11, 11 });
                 dl[0] = "Ces robots modernes sont si avancés que vous ne pouvez même pas faire la différence entre eux et les vrais humains.";
                 dl[1] = "J'en ai rencontré un qui dormait sur un banc de parc, et il m'a dit qu'il était un assistant-bot qui me rendrait la vie tellement plus facile.";
                 dl[2] = "C'est quand même étrange. Depuis que je l'ai ramené à la maison, il ne fait que dormir dans mon lit, manger et se branler dans mon salon.";
@@ -1601,8 +1601,8 @@ public class FRNpcDialogue : NpcDialogue
                 dl[2] = "Après environ une heure, ils ont tous fini ce qu'ils étaient en train de faire et ont fumé une cigarette. Puis ils sont partis, mais ma femme a dit qu'ils reviendraient probablement tous les mardis et jeudis. C'est fascinant de voir cette vie extraterrestre sur Terre!";
                 break;
             case 242:
-                dl = new string[3];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+                dl = new string[2];
+                SetFaceLines(2, new int[] { 11, 11 });
                 dl[0] = "Je n'arrive pas à croire que tous les systèmes informatiques soient tombés en panne. Nous ne pouvons même plus être vus à l'hôpital.";
                 dl[1] = "Je recevais des implants pec, mais je les payais en plusieurs versements, donc je n'ai fait qu'un seul côté avant que tout ne soit arrêté. Ça a l'air ridicule !";
                 break;
