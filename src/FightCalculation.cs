@@ -35,7 +35,7 @@ public class FightCalculation : MonoBehaviour
         chanceToHit = Random.Range(1, 100); //Can be adjusting depending on weapon / states etc.
         // An enemy faster than the player raises its own chance to land the hit. For example,
         // enemy spd 30 against player spd 20 with no buffs gives 85 + 0.8 * 10 = 93.
-        hitRate = 85 + (.8f * (enemy.spd - (player.spd + AdjustPlayerStats(player, 3)) - AdjustEnemyStats(enemy, 3)));
+        hitRate = 85 + (.8f * (enemy.spd + AdjustEnemyStats(enemy, 3) - (player.spd + AdjustPlayerStats(player, 3))));
         // The clamp keeps every attack between a 10% and a 95% chance, so nothing always misses or
         // always lands.
         if (hitRate < 10) { hitRate = 10; }
@@ -132,11 +132,11 @@ public class FightCalculation : MonoBehaviour
         {
             if (turn.party.players[i].hp > 0)
             {
-                // This block check always reads the first hero's status slot, whichever hero is
-                // targeted, and each blocked hero spends one charge.
-                if (turn.GetStatusEffect(0).GetEffectNumber(9) > 0)
+                // This block check reads the targeted hero's own status slot, and each blocked
+                // hero spends one of their own charges.
+                if (turn.GetStatusEffect(turn.party.players[i].id - 1).GetEffectNumber(9) > 0)
                 {
-                    turn.GetStatusEffect(0).AddEffectNumber(9, -1);
+                    turn.GetStatusEffect(turn.party.players[i].id - 1).AddEffectNumber(9, -1);
                     SetPlayerLabel(turn.party.players[i], "Blocked!");
                 }
                 else if (!ChanceToHit(turn.party.players[i], enemy))
@@ -153,8 +153,8 @@ public class FightCalculation : MonoBehaviour
                     damage -= AdjustDamageFromPlayerResistance(enemy, damage, turn.party.players[i]);
 
                     // Here the halving by effect 13 comes after the resistance cut, and it reads
-                    // the first hero's slot. The order is the reverse of AttackSingle.
-                    if (turn.GetStatusEffect(0).GetEffectNumber(13) > 0) { damage = damage / 2; }
+                    // the hero's own slot. The order is the reverse of AttackSingle.
+                    if (turn.GetStatusEffect(turn.party.players[i].id - 1).GetEffectNumber(13) > 0) { damage = damage / 2; }
 
                     if (damage < 1) { damage = 1; }
                     SetPlayerLabel(turn.party.players[i], damage.ToString());
@@ -400,9 +400,9 @@ public class FightCalculation : MonoBehaviour
             // The bonus is 1 only under effect 12, so this becomes half the resistance (integer
             // division) or stays 0.
             bonus *= player.rLight / 2;
-            // (resist + bonus) / 100 is integer division, so the factor is whole-number before it
-            // is multiplied by damage.
-            reduction = ((player.rLight + bonus) / 100) * damage;
+            // (resist + bonus) is multiplied by damage before the integer division by 100, so the
+            // reduction is a percentage of the damage.
+            reduction = ((player.rLight + bonus) * damage) / 100;
         }
 
         if (enemy.getESkill().GetAtkType() == 7 ||
@@ -411,7 +411,7 @@ public class FightCalculation : MonoBehaviour
             enemy.getESkill().GetAtkType() == 12)
         {
             bonus *= player.rFire / 2;
-            reduction = ((player.rFire + bonus) / 100) * damage;
+            reduction = ((player.rFire + bonus) * damage) / 100;
         }
 
         if (enemy.getESkill().GetAtkType() == 5 ||
@@ -420,7 +420,7 @@ public class FightCalculation : MonoBehaviour
             enemy.getESkill().GetAtkType() == 14)
         {
             bonus *= player.rPsi / 2;
-            reduction = ((player.rPsi + bonus) / 100) * damage;
+            reduction = ((player.rPsi + bonus) * damage) / 100;
         }
 
         return reduction;
@@ -556,9 +556,8 @@ public class FightCalculation : MonoBehaviour
         else
         {
             hitAdjustment = Random.Range(.70f, 1.25f);
-            // The multiplier is cast to int before use, so fractional spell multipliers are
-            // dropped here but kept in AttackMagicOnEnemyAll.
-            damage = (int)((player.wis * (int)(player.GetMagic()[turn.GetUseChoice()].GetMultiplier()) - enemy.wis - AdjustEnemyStats(enemy, 2)) * hitAdjustment);
+            // The multiplier keeps its fraction, as in AttackMagicOnEnemyAll.
+            damage = (int)((player.wis * (player.GetMagic()[turn.GetUseChoice()].GetMultiplier()) - enemy.wis - AdjustEnemyStats(enemy, 2)) * hitAdjustment);
             damage += player.GetMagic()[turn.GetUseChoice()].GetOffset();
             // The element and effect run after the base and offset and before the isPowered
             // halving, so they work on the shared damage field. Locations are shifted by 1 into
@@ -593,7 +592,7 @@ public class FightCalculation : MonoBehaviour
                 {
                     hitAdjustment = Random.Range(.70f, 1.25f);
                     // Here the order is: multiply, subtract wis, apply the random roll, add the
-                    // offset. A single-target cast truncates the multiplier first.
+                    // offset. A single-target cast truncates only after the roll.
                     damage = (int)(player.wis * (player.GetMagic()[turn.GetUseChoice()].GetMultiplier()));
                     damage -= (turn.GetEnemy(i+1).wis + AdjustEnemyStats(turn.GetEnemy(i+1), 2));
                     damage = (int)(damage * hitAdjustment);
