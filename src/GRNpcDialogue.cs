@@ -1957,8 +1957,8 @@ public class GRNpcDialogue : NpcDialogue {
 				break;				
 				
 			case 242:
-				dl = new string[3];
-				SetFaceLines(3, new int[]{11,1,2});
+				dl = new string[2];
+				SetFaceLines(2, new int[]{11,11});
 				dl[0] = "Ich kann nicht glauben, dass alle Computersysteme ausgefallen sind. Wir können nicht einmal mehr in einem Krankenhaus gesehen werden.";
 				dl[1] = "Ich bekam Brustimplantate, musste sie aber in Raten bezahlen, sodass ich nur eine Seite machen ließ, bevor alles eingestellt wurde. Das sieht lächerlich aus!";
 				break;			
