@@ -14,8 +14,8 @@ public class HeroHpBar : MonoBehaviour
     void Start()
     {
         isSet = false;
-        // Every charge heart starts hidden, and Update only ever turns hearts on, so a heart stays
-        // lit after its charge drops.
+        // Every charge heart starts hidden, and Update turns each heart on or off to match the
+        // current charge.
         for(int i = 0; i < hearts.Length; i++)
         {
             hearts[i].enabled = false;
@@ -44,17 +44,33 @@ public class HeroHpBar : MonoBehaviour
             {
                 hearts[0].enabled = true;
             }
+            else
+            {
+                hearts[0].enabled = false;
+            }
             if (party.players[hpId - 1].charging >= 50)
             {
                 hearts[1].enabled = true;
+            }
+            else
+            {
+                hearts[1].enabled = false;
             }
             if (party.players[hpId - 1].charging >= 75)
             {
                 hearts[2].enabled = true;
             }
+            else
+            {
+                hearts[2].enabled = false;
+            }
             if (party.players[hpId - 1].charging >= 100)
             {
                 hearts[3].enabled = true;
+            }
+            else
+            {
+                hearts[3].enabled = false;
             }
         }
     }
