@@ -168,6 +168,8 @@ public class LoadBattle : MonoBehaviour
         ySpot = other.gameObject.transform.position.y;
         gAndS = eventBg;
         trackNumber = eventMusic;
+        thePlayer.party.battle[0] = gAndS;
+        thePlayer.party.battle[1] = trackNumber;
         // Event battles always use the single given group, so the draw above returns battleRange.
         enemyRange = new int[]{battleRange};
 
