@@ -48,6 +48,7 @@ public class LocationBar : MonoBehaviour{
             locationPane.enabled = false;
             locationText.enabled = false;
             locationText.text = "";
+            paneEnabledTime = 0;
         }
     }
 
