@@ -467,12 +467,12 @@ public class Magic{
        }
 
        /// <summary>
-       /// This checks a fixed id list rather than the useInStats field, so it gives false for id 37
-       /// even though 37 sets useInStats. Add new stats spells in both places.
+       /// This checks a fixed id list rather than the useInStats field, so the list has to match
+       /// the spells that set useInStats. Add new stats spells in both places.
        /// </summary>
        public bool CheckForUseInStats()
        {
-           if(id == 2 || id == 4 || id == 11){
+           if(id == 2 || id == 4 || id == 11 || id == 37){
             return true;
            }
            return false;
