@@ -1558,9 +1558,8 @@ switch (section)
 		return;
 	case 231:
 		this.dl = new string[4];
-		// dl gets four lines but fl gets three faces. Any code that reads fl[3] for the last line
-		// will go past the end of fl.
-		SetFaceLines(3, new int[] {11,1,2});
+		// dl gets four lines and fl gets four faces, so every line has a matching portrait.
+		SetFaceLines(4, new int[] {11,11,11,11});
 		this.dl[0] = "I had over 12,000 followers across all social media platforms before our computer systems went down.  It's a tragedy, really.";
 		this.dl[1] = "I'd do anything to get followers.  I recorded a video of me breaking into a zoo to fight a chimpanzee.  I smashed my car to pieces with a sledgehammer just to get views.";
 		this.dl[2] = "By the end, I was just going around offering to suck off random strangers if they subscribed to my video channel.  This is so unfair!";
@@ -1568,9 +1567,9 @@ switch (section)
 		return;
 	case 232:
 		this.dl = new string[5];
-		// dl gets five lines but fl gets three faces, so only dl[0] to dl[2] have a matching
+		// dl gets five lines and fl gets five faces, so dl[0] to dl[4] each have a matching
 		// portrait.
-		SetFaceLines(3, new int[] {11,1,2});
+		SetFaceLines(5, new int[] {11,11,11,11,11});
 		this.dl[0] = "These modern-day robots are so advanced, you can't even tell the difference between them and real humans.";
 		this.dl[1] = "I met one who was sleeping on a park bench, and he told me that he was a helper-bot that would make my life so much easier.";
 		this.dl[2] = "It's strange, though.  Since I've brought him home, he's only been sleeping in my bed, eating my food, and jacking off in my living room.";
@@ -1651,8 +1650,8 @@ switch (section)
 		this.dl[2] = "After about an hour, they all finished up whatever they were doing and had a cigarette.  Then they left, but my wife said that they'll probably be back every Tuesday and Thursday.  It's fascinating to see this alien life on Earth!";
 		return;
 	case 242:
-		this.dl = new string[3];
-		SetFaceLines(3, new int[] {11,1,2});
+		this.dl = new string[2];
+		SetFaceLines(2, new int[] {11,11});
 		this.dl[0] = "I can't believe all the computer systems went down.  We can't even get seen at a hospital anymore.";
 		this.dl[1] = "I was getting pec implants, but was paying for them in installments, so I only got one side done before everything got shut down.  It looks ridiculous!";
 		return;
