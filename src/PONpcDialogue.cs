@@ -1513,7 +1513,7 @@ public class PONpcDialogue : NpcDialogue
                 break;
             case 231:
                 dl = new string[4];
-                SetFaceLines(3, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.Daisy, (int)AssetManager.PixelFonts.Herbert });
+                SetFaceLines(4, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm });
                 dl[0] = "Eu tinha mais de 12.000 seguidores em todas as plataformas de mídia social antes de nossos sistemas de computador caírem. É uma tragédia, realmente.";
                 dl[1] = "Eu faria qualquer coisa para conseguir seguidores. Gravei um vídeo meu invadindo um zoológico para lutar contra um chimpanzé. Quebrei meu carro em pedaços com uma marreta só para conseguir visualizações.";
                 dl[2] = "No final, eu estava apenas oferecendo chupar estranhos aleatórios se eles se inscrevessem em meu canal de vídeo. Isso é tão injusto!";
@@ -1521,7 +1521,7 @@ public class PONpcDialogue : NpcDialogue
                 break;
             case 232:
                 dl = new string[5];
-                SetFaceLines(3, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.Daisy, (int)AssetManager.PixelFonts.Herbert });
+                SetFaceLines(5, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm });
                 dl[0] = "Esses robôs modernos são tão avançados que você nem consegue distinguir entre eles e os humanos reais.";
                 dl[1] = "Conheci um que estava dormindo em um banco de parque e ele me disse que era um robô ajudante que tornaria minha vida muito mais fácil.";
                 dl[2] = "Mas é estranho. Desde que o trouxe para casa, ele só tem dormido na minha cama, comido minha comida e se masturbado na minha sala de estar.";
@@ -1604,8 +1604,8 @@ public class PONpcDialogue : NpcDialogue
                 dl[2] = "Depois de cerca de uma hora, todos terminaram o que estavam fazendo e fumaram um cigarro. Depois foram embora, mas minha esposa disse que provavelmente voltarão todas as terças e quintas-feiras. É fascinante ver essa vida alienígena na Terra !";
                 break;
             case 242:
-                dl = new string[3];
-                SetFaceLines(3, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.Daisy, (int)AssetManager.PixelFonts.Herbert });
+                dl = new string[2];
+                SetFaceLines(2, new int[] { (int)AssetManager.PixelFonts.HappyAlienSm, (int)AssetManager.PixelFonts.HappyAlienSm });
                 dl[0] = "Não acredito que todos os sistemas de computador caíram. Não podemos mais ser atendidos em um hospital.";
                 dl[1] = "Eu estava recebendo implantes peitorais, mas estava pagando por eles em prestações, então só fiz um lado antes de tudo fechar. Parece ridículo!";
                 break;
