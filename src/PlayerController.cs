@@ -196,6 +196,13 @@ public class PlayerController : MonoBehaviour
 
             }
 
+            if (horz != 0 && vert != 0)
+            {
+                myRigidBody.linearVelocity = new Vector2(horz * moveSpeed, vert * moveSpeed);
+                playerMoving = true;
+                lastMove = new Vector2(0f, vert);
+            }
+
 
     
 
