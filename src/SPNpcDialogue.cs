@@ -1748,8 +1748,7 @@ public class SPNpcDialogue: NpcDialogue
 
             case 231:
             dl = new string[4];
-            // dl has four slots here while SetFaceLines is given a count of 3 and three values.
-            SetFaceLines(3, 11, 1, 2);
+            SetFaceLines(4, 11, 11, 11, 11);
             dl[0] = "Tenía más de 12.000 seguidores en todas las plataformas de redes sociales antes de que fallaran nuestros sistemas informáticos. Es una tragedia, de verdad.";
             dl[1] = "Haría cualquier cosa para conseguir seguidores. Grabé un video de mí irrumpiendo en un zoológico para luchar contra un chimpancé. Rompí mi auto en pedazos con un mazo solo para obtener visitas.";
             dl[2] = "Al final, solo estaba ofreciendo chupar a extraños al azar si se suscribían a mi canal de video. ¡Esto es muy injusto!";
@@ -1758,8 +1757,7 @@ public class SPNpcDialogue: NpcDialogue
 
             case 232:
             dl = new string[5];
-            // dl has five slots here while SetFaceLines is given a count of 3 and three values.
-            SetFaceLines(3, 11, 1, 2);
+            SetFaceLines(5, 11, 11, 11, 11, 11);
             dl[0] = "Estos robots modernos son tan avanzados que ni siquiera se nota la diferencia entre ellos y los humanos reales.";
             dl[1] = "Conocí a uno que estaba durmiendo en un banco del parque y me dijo que era un robot ayudante que me haría la vida mucho más fácil.";
             dl[2] = "Es extraño, sin embargo. Desde que lo traje a casa, solo ha estado durmiendo en mi cama, comiendo mi comida y pajeándose en mi sala de estar.";
@@ -1850,8 +1848,8 @@ public class SPNpcDialogue: NpcDialogue
             break;
 
             case 242:
-            dl = new string[3];
-            SetFaceLines(3, 11, 1, 2);
+            dl = new string[2];
+            SetFaceLines(2, 11, 11);
             dl[0] = "No puedo creer que todos los sistemas informáticos hayan fallado. Ya ni siquiera nos pueden atender en un hospital.";
             dl[1] = "Me estaba haciendo implantes de pectorales, pero los pagaba a plazos, así que solo me hice un lado antes de que cerraran todo. ¡Parece ridículo!";
             break;
