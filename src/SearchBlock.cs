@@ -94,8 +94,8 @@ public class SearchBlock : MonoBehaviour
         // shows an image sets both of these back.
         dgn.discoveryPane.color = new Color(0, 0, 0);
         dgn.discoveryAnim.SetInteger("DiscoverItem", 0);
-        //FEVENDERS TRAINING FLOOR
-        if (dgn.dgnId == 99)
+        //FEVENDER QUEST
+        if (dgn.dgnId == 0)
         {
             // This chest is registered for any facing, unlike most later ones.
             if (dgn.x == 1 && dgn.y == 2)
