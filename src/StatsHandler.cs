@@ -689,8 +689,8 @@ public class StatsHandler : MonoBehaviour
             if(stg.pChoice == 0) {
                 if(stg.party.players[stg.pChoice].items[list - 10].typeOfItem == 1) {
                     stg.party.players[stg.pChoice].eqSpot[1] = list - 10;
+                    stg.party.players[stg.pChoice].equipment[1] = stg.party.players[stg.pChoice].items[list - 10];
                     stg.sfx.PlaySound(14);
-                    return;
                 } else if(stg.party.players[stg.pChoice].items[list - 10].typeOfItem == 3 || stg.party.players[stg.pChoice].items[list - 10].typeOfItem == 5) {
                     stg.party.players[stg.pChoice].eqSpot[0] = list - 10;
                     stg.party.players[stg.pChoice].equipment[0] = stg.party.players[stg.pChoice].items[list - 10];
