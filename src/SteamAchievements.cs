@@ -84,7 +84,7 @@ public class SteamAchievements : MonoBehaviour
     {
         // Reads assume two players and quests and keys arrays long enough for every index used
         // below. A short array throws and ends the remaining checks for this round.
-        if(party.players[0].level == 10 || party.players[1].level == 10)
+        if(party.players[0].level >= 10 || party.players[1].level >= 10)
         {
             if(!achCheck[0])
             {
