@@ -1085,8 +1085,8 @@ public class StoryPage : MonoBehaviour
             // starts at 45 and the load comes at 20, giving about 25 seconds in all.
             if (waitTime < 30f)
             {
-                y2 -= 0.5f;
-                x2 -= 0.5f;
+                y2 = Mathf.Max(0f, y2 - 0.5f);
+                x2 = Mathf.Max(0f, x2 - 0.5f);
                 spaceship.rectTransform.sizeDelta = new Vector2(x2, y2);
             }
 
@@ -1111,8 +1111,8 @@ public class StoryPage : MonoBehaviour
 
             if (waitTime < 30f)
             {
-                y2 -= 0.5f;
-                x2 -= 0.5f;
+                y2 = Mathf.Max(0f, y2 - 0.5f);
+                x2 = Mathf.Max(0f, x2 - 0.5f);
                 spaceship.rectTransform.sizeDelta = new Vector2(x2, y2);
             }
 
@@ -1134,8 +1134,8 @@ public class StoryPage : MonoBehaviour
 
             if (waitTime < 30f)
             {
-                y2 -= 0.5f;
-                x2 -= 0.5f;
+                y2 = Mathf.Max(0f, y2 - 0.5f);
+                x2 = Mathf.Max(0f, x2 - 0.5f);
                 spaceship.rectTransform.sizeDelta = new Vector2(x2, y2);
             }
 
@@ -1157,8 +1157,8 @@ public class StoryPage : MonoBehaviour
 
             if (waitTime < 30f)
             {
-                y2 -= 0.5f;
-                x2 -= 0.5f;
+                y2 = Mathf.Max(0f, y2 - 0.5f);
+                x2 = Mathf.Max(0f, x2 - 0.5f);
                 spaceship.rectTransform.sizeDelta = new Vector2(x2, y2);
             }
 

@@ -178,6 +178,11 @@ namespace UnityEngine
         {
             return value < 0 ? 0 : value > 1 ? 1 : value;
         }
+
+        public static float Max(float a, float b)
+        {
+            return a > b ? a : b;
+        }
     }
 
     public static class Random
