@@ -1524,7 +1524,7 @@ public class TKNpcDialogue : NpcDialogue
 				break;
 			case 231:
 				dl = new string[4];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+                SetFaceLines(4, new int[] { 11, 11, 11, 11 });
 				dl[0] = "Bilgisayar sistemlerimiz çökmeden önce tüm sosyal medya platformlarında 12.000'den fazla takipçim vardı. Bu gerçekten bir trajedi.";
 				dl[1] = "Takipçi kazanmak için her şeyi yaparım. Bir şempanzeyle dövüşmek için hayvanat bahçesine girdiğimi gösteren bir video kaydettim. Sırf izlenmek için arabamı balyozla paramparça ettim.";
 				dl[2] = "Sonunda, video kanalıma abone olan rastgele yabancıları yalamayı teklif ediyordum. Bu hiç adil değil!";
@@ -1532,7 +1532,7 @@ public class TKNpcDialogue : NpcDialogue
 				break;
 			case 232:
 				dl = new string[5];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+                SetFaceLines(5, new int[] { 11, 11, 11, 11, 11 });
 				dl[0] = "Bu modern zaman robotları o kadar gelişmiş ki, onlarla gerçek insanlar arasındaki farkı bile anlayamıyorsunuz.";
 				dl[1] = "Bir bankta uyuyan biriyle tanıştım ve bana onun hayatımı çok daha kolaylaştıracak bir yardımcı robot olduğunu söyledi.";
 				dl[2] = "Yine de garip. Onu eve getirdiğimden beri, sadece yatağımda uyuyor, yemeğimi yiyor ve oturma odamda otuzbir çekiyor.";
@@ -1614,8 +1614,8 @@ public class TKNpcDialogue : NpcDialogue
 				dl[2] = "Yaklaşık bir saat sonra, yaptıkları işi bitirip bir sigara içtiler. Sonra gittiler, ama karım muhtemelen her Salı ve Perşembe döneceklerini söyledi. Bu uzaylıyı görmek büyüleyici. Dünyadaki yaşam!";
 				break;
 			case 242:
-				dl = new string[3];
-                SetFaceLines(3, new int[] { 11, 1, 2 });
+				dl = new string[2];
+                SetFaceLines(2, new int[] { 11, 11 });
 				dl[0] = "Bütün bilgisayar sistemlerinin bozulduğuna inanamıyorum. Artık hastanede bile görülemiyoruz.";
 				dl[1] = "Pec implantları yaptırıyordum ama taksitler halinde ödüyordum, bu yüzden her şey kapatılmadan önce yalnızca bir tarafı yaptırdım. Saçma görünüyor!";
 				break;
