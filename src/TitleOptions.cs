@@ -156,8 +156,8 @@ tp.party.rNum=tp.party.rNum+1;
 		}
 				if(tp.party.rNum==9){
 		Screen.SetResolution(2560, 1440, true);
-				tp.ppc.refResolutionX = 1600;
-				tp.ppc.refResolutionY = 900;
+				tp.ppc.refResolutionX = 2560;
+				tp.ppc.refResolutionY = 1440;
 				return;
 		}
 									if(tp.party.rNum==10){
