@@ -143,7 +143,7 @@ public class TitlePage : MonoBehaviour
             ppc = FindFirstObjectByType<PixelPerfectCamera>();
             myPlayer = myController.gameObject;
             party.players[0].ZeroizePlayer();
-            party.players[0].ZeroizePlayer();
+            party.players[1].ZeroizePlayer();
             myController.GetComponent<SpriteRenderer>().sortingLayerName = "Player";
             myMusic.clipTime = 0f;
             party.BuildPlayers();
