@@ -66,6 +66,18 @@ namespace Tests
         }
 
         [Fact]
+        public void AVillagerTalksThroughAllFourLinesOfSection231WithItsOwnFace()
+        {
+            using Play play = Map("talk");
+            GameObject.Find("Doctor").GetComponent<VillagerMovement>().dialogueCounter = 231;
+            play.Game.Do("space wait 5 space wait 5 space wait 5 space wait 5 space wait 5");
+            Assert.True(play.Saw("dText: My wife was eaten by cannibals, so I guess that sucks, too."));
+            Assert.True(play.Saw("probe face: Faces_11 deepvoice"));
+            Assert.False(play.Saw("probe face: Faces_1 femvoice") || play.Saw("probe face: Faces_2 robot1"));
+            play.NoErrors();
+        }
+
+        [Fact]
         public void NpcTextIsTheChosenLanguagesAndFollowsQuestProgress()
         {
             using Play play = Map("talk spanish", party => party.quests[33] = 20);
