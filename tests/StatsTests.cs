@@ -44,6 +44,17 @@ namespace Tests
         }
 
         [Fact]
+        public void EquipAWeaponOnDaisy()
+        {
+            using Play play = Map();
+            Daisy.SetItemInInventory(new PlayerItem(29));
+            play.Game.Do("menu right space space down down down right right right space wait 0.5");
+            Assert.Equal(29, Daisy.equipment[1].itemId);
+            Assert.True(play.Saw("texts4: Heaven's Bolt"));
+            play.NoErrors();
+        }
+
+        [Fact]
         public void ItemsUseGiveAndDrop()
         {
             using Play play = Map();
