@@ -209,6 +209,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ASecondAreaShowsItsBannerAfterTheFirstHasGone()
+        {
+            using Play play = Map("banner");
+            MapObjects.Zone("Theta banner", new Vector3(18, 0, 0), 1f, null, typeof(LocationBar)).GetComponent<LocationBar>().locationId = 2;
+            play.Game.Do("hold right 0.5 wait 6 hold right 1.1 wait 1");
+            Assert.True(play.Saw("locationText: Theta Base"));
+            Assert.StartsWith("probe banner: up", play.Game.Lines.Last(l => l.StartsWith("probe banner")));
+            play.NoErrors();
+        }
+
+        [Fact]
         public void MusicZonesSwitchTheTrackByQuestAndResumeFromClipTime()
         {
             using Play play = Map("music");
