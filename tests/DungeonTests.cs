@@ -86,6 +86,18 @@ namespace Tests
         }
 
         [Fact]
+        public void TheStatsButtonHandsTheArrowsToTheStatsMenu()
+        {
+            using Play play = Enter("dgnbunker1in");
+            play.Game.Do("wait 1");
+            GameObject.Find("flag").GetComponent<ButtonHandler>().LoadDungeonStats();
+            play.Game.Do("up");
+            Assert.True(Object.FindFirstObjectByType<StatsGo>().statsActive);
+            Assert.Equal((1, 2), (Dungeon.x, Dungeon.y));
+            play.NoErrors();
+        }
+
+        [Fact]
         public void TheMapKeyShowsTheFloorsMapOnlyWhenItsMapIsHeld()
         {
             using Play play = Enter("dgnbunker1in");
