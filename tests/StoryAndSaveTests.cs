@@ -134,6 +134,35 @@ namespace Tests
             Assert.Equal(exit, Object.FindFirstObjectByType<PlayerController>().startPoint);
         }
 
+        [Theory]
+        [InlineData("GoToEarth")]
+        [InlineData("GoToMoon")]
+        [InlineData("GoToErebos")]
+        [InlineData("GoToZelos")]
+        public void TheTravelShipShrinksToNothingAndNoFurther(string startPoint)
+        {
+            using Play play = Story(startPoint);
+            play.Game.Do("wait 24.8");
+            Assert.False(play.Saw("[scene] "));
+            Assert.Equal(Vector2.zero, Object.FindFirstObjectByType<StoryPage>().spaceship.rectTransform.sizeDelta);
+        }
+
+        [Fact]
+        public void ANewGameAfterReturningToTheTitleStartsHerbertAfresh()
+        {
+            using Play play = new Play("Moon");
+            play.Game.Do("wait 1");
+            PlayerInfo herbert = Object.FindFirstObjectByType<PartyInfo>().players[1];
+            herbert.SetMagicInInventory(10, new Magic(5));
+            herbert.points = 8;
+            play.Game.Do(DataPage + " right right right space wait 0.5 right space wait 10 space wait 2 space wait 3");
+            Assert.True(play.Saw("[scene] Cutscene"));
+            Assert.Same(herbert, Object.FindFirstObjectByType<PartyInfo>().players[1]);
+            Assert.Null(herbert.magic[10]);
+            Assert.Equal(0, herbert.points);
+            play.NoErrors();
+        }
+
         [Fact]
         public void OptionsChangeResolutionLanguageFontAndMusic()
         {
@@ -375,12 +404,14 @@ namespace Tests
             play.NoErrors();
         }
 
-        [Fact]
-        public void AchievementsAreCheckedEvery30SecondsAndSentOnce()
+        [Theory]
+        [InlineData(10)]
+        [InlineData(12)]
+        public void AchievementsAreCheckedEvery30SecondsAndSentOnce(int level)
         {
             using Play play = new Play("LunarPlace");
             play.Game.Do("wait 0.5");
-            Object.FindFirstObjectByType<PartyInfo>().players[0].level = 10;
+            Object.FindFirstObjectByType<PartyInfo>().players[0].level = level;
             play.Game.Do("wait 29");
             Assert.False(File.Exists(SteamUserStats.StoreFile));
             play.Game.Do("wait 1");
