@@ -806,8 +806,8 @@ public class FightCalculation : MonoBehaviour
         {
             hitAdjustment = Random.Range(.70f, 1.25f);
             damage = (int)((player.atk - enemy.def) * hitAdjustment);
-            // The multiplier is truncated to int before multiplying, so 1.5 acts as 1.
-            damage *= (int)(multiplier);
+            // The multiplier keeps its fraction, as in AttackSingle.
+            damage = (int)(damage * multiplier);
             damage += offset;
             // Accessory drains ignore the element. Damage is floored at 1 afterwards, so the shown
             // halves can be 0.
