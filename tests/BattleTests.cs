@@ -1,5 +1,6 @@
 using Host;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
@@ -120,6 +121,44 @@ namespace Tests
             Assert.Equal(10 + Party.players[0].maxMp / 10, Party.players[0].mp);
             Assert.True(Turn.GetStatusEffect(0).GetEffectNumber(13) > 0);
             Assert.Equal(TurnBasedCombatStateMachine.BattleState.PLAYERCHOICE2, Turn.GetBattleState());
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void FireResistanceCutsTheDamageOfAFireAttack()
+        {
+            using Play play = Battle(2, 1);
+            Party.players[1].rFire = 25;
+            play.Game.Do("space wait 2.5 space wait 5");
+            Assert.True(play.Saw("topMessage: Evil Eye"));
+            // 30 without the resistance.
+            Assert.True(play.Saw("heroLabel2: 23"));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void AParryHalvesOnlyTheParryingHerosShareOfAnAttackOnAll()
+        {
+            using Play play = Battle(165, 3);
+            play.Game.Do("space wait 2.5 right right right space wait 5");
+            Assert.True(play.Saw("topMessage: Hatchling"));
+            Assert.True(play.Saw("heroLabel1: 173"));
+            Assert.True(play.Saw("heroLabel2: 108"));
+            play.NoErrors();
+        }
+
+        [Fact]
+        public void SpendingTheChargeTurnsItsHeartsOff()
+        {
+            using Play play = Battle(2, 1);
+            Party.players[0].charging = 50;
+            play.Game.Do("wait 0.1");
+            Image[] hearts = GameObject.Find("heroBar1").GetComponent<HeroHpBar>().hearts;
+            Assert.True(hearts[1].enabled);
+            play.Game.Do("right right space down space down space wait 2.5");
+            Assert.True(play.Saw("topMessage: Ponytail Snap"));
+            Assert.Equal(0, Party.players[0].charging);
+            Assert.All(hearts, h => Assert.False(h.enabled));
             play.NoErrors();
         }
 
