@@ -62,15 +62,13 @@ public class Chest : MonoBehaviour
 
     public void SetChestDialogue() {
         if (id < 300 || id >= 700) {
-            string x = FindFirstObjectByType<StatsGo>().ides.GetTextByNumber(10) + " " +  FindFirstObjectByType<StatsGo>().ides.GetItemInfo(itemId)[0];
-            dialogueLines[0] = x + "!";
+            dialogueLines[0] = FindFirstObjectByType<StatsGo>().ides.GetTextByNumber(10) + " " +  FindFirstObjectByType<StatsGo>().ides.GetItemInfo(itemId)[0] + "!";
         }
         // Random-item chests roll a new item each time the dialogue is set, which happens on every
         // click while they are unopened.
         if (id >= 1000 && id < 1200) {
             CreateRandomItem();
-            string x = FindFirstObjectByType<StatsGo>().ides.GetTextByNumber(10) + " " +  FindFirstObjectByType<StatsGo>().ides.GetItemInfo(itemId)[0];
-            dialogueLines[0] = x + "!";
+            dialogueLines[0] = FindFirstObjectByType<StatsGo>().ides.GetTextByNumber(10) + " " +  FindFirstObjectByType<StatsGo>().ides.GetItemInfo(itemId)[0] + "!";
         }
         if (id >= 300 && id < 500) {
             money = Random.Range(20, 100);

@@ -15,12 +15,10 @@ public class HoverHandler : MonoBehaviour
         // FormatException.
         if(this.name.Length == 4)
         {
-            string tempString = this.name.Substring(3, 1);
-            myLocation = int.Parse(tempString);
+            myLocation = int.Parse(this.name.Substring(3, 1));
         } else if(this.name.Length == 5)
         {
-            string tempString = this.name.Substring(3, 2);
-            myLocation = int.Parse(tempString);
+            myLocation = int.Parse(this.name.Substring(3, 2));
         }
        
         // An exact float comparison on world position. It matches only at precisely (-200, 120)

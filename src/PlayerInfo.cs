@@ -40,8 +40,7 @@ public class PlayerInfo : MonoBehaviour
 
     public string DisplayBattleStats()
     {
-        string t = PlayerName + "\nHP:" + hp.ToString() + "/" + maxHp.ToString() + "\nMP:" + mp.ToString() + "/" + maxMp.ToString();
-        return t;
+        return PlayerName + "\nHP:" + hp.ToString() + "/" + maxHp.ToString() + "\nMP:" + mp.ToString() + "/" + maxMp.ToString();
     }
 
     /// <summary>

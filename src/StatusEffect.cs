@@ -30,8 +30,7 @@ public class StatusEffect : MonoBehaviour
             statsLine[i] = 0;
         }
 
-        Animator[] anims = GetComponentsInChildren<Animator>();
-        foreach(Animator anim in anims){
+        foreach(Animator anim in GetComponentsInChildren<Animator>()){
             if(anim.gameObject.name == "Shock")
             {
                 shock = anim;

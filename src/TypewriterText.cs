@@ -71,8 +71,7 @@ public class TypewriterText : MonoBehaviour
             textToPrintSplit[a] = textEnteredSplit[a];
             // The rest of the buffer is still '\0', so the string is the full buffer length with
             // trailing null characters.
-            string joinedText = new string(textToPrintSplit);
-            uiText.text = joinedText;
+            uiText.text = new string(textToPrintSplit);
             //Play a sound effect if printing story test.
             if (a % 5 == 0 && a > 3 && isDialogueBox)
             {
@@ -106,8 +105,7 @@ public class TypewriterText : MonoBehaviour
     public void SkipText()
     {
         isSkipped = true;
-        string textBuilder = textEntered;
-        uiText.text = textBuilder;
+        uiText.text = textEntered;
         textEntered = "";
         isPrinting = false;
     }
