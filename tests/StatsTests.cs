@@ -5,8 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J22 the stats menu, J11 the journal, J12 the options bar, J30 the language of
-    /// the texts.</summary>
+    /// <summary>The stats menu, the journal, the options bar and the language of the texts.</summary>
     public class StatsTests
     {
         private static PartyInfo Party => Object.FindFirstObjectByType<PartyInfo>();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J16 chests on the map and J17 the storage room.</summary>
+    /// <summary>Chests on the map and the storage room.</summary>
     public class StorageTests
     {
         /// <summary>LunarPlace with a chest 2 units right of the start point; the player walks
