@@ -44,7 +44,7 @@ namespace StandIn
             {
                 return;
             }
-            Console.Error.WriteLine("[error] " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
+            Console.Error.WriteLine("[error] " + e.GetType().Name + ": " + e.Message + " " + where);
         }
 
         internal static void Safely(Action action)
