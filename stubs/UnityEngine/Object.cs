@@ -350,7 +350,7 @@ namespace UnityEngine
 
         /// <summary>Called on an inactive object, its children are searched as well (the game
         /// reads the labels of buttons it has hidden).</summary>
-        internal T[] GetComponentsInChildren<T>(bool includeInactive)
+        internal new T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             List<T> found = new List<T>();
             Collect(found, includeInactive || !gameObject.activeInHierarchy);
