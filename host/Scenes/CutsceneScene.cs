@@ -23,7 +23,7 @@ namespace Host
                 planet.gameObject.AddComponent<Animator>();
             }
             page.skipImage.gameObject.SetActive(false);
-            Kit.Shown(page.skipImage.gameObject, "skip");
+            Kit.Watch(page.skipImage.gameObject, "skip");
 
             StorySpace space = Kit.Add<StorySpace>("StorySpace");
             space.images = new Image[28];

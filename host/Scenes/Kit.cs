@@ -145,7 +145,7 @@ namespace Host
         /// <summary>Objects whose showing and hiding the host prints, besides texts and buttons.</summary>
         public static readonly Dictionary<GameObject, string> Watched = new Dictionary<GameObject, string>();
 
-        public static void Shown(GameObject go, string label)
+        public static void Watch(GameObject go, string label)
         {
             Watched[go] = label;
         }

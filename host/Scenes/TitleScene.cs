@@ -29,7 +29,7 @@ namespace Host
             page.typeText = Kit.Typewriter("narration", titleObject.transform);
             Kit.Fill(page, ("starsAnim", 12));
             page.sf = Kit.Fader(titleObject.transform);
-            Kit.Shown(page.norvatecLogo.gameObject, "logo: NORVATEC");
+            Kit.Watch(page.norvatecLogo.gameObject, "logo: NORVATEC");
             Kit.Fill(iterator, ("musicTracks", 4));
             iterator.buttonSet = new GameObject[28];
 
