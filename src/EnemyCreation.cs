@@ -1850,7 +1850,7 @@ public class EnemyCreation : MonoBehaviour
             case 167:
             enemy.enemyName = "Chaos Star";
             //Current Hp,Attack,Defense,Speed,Wisdom,Res-Fire,Res-Light,Res-Psi,EXP,Cash,Area
-            SetUpEnemyStats(60,90,0,70,60,0,10,-10,1744,146,2);
+            SetUpEnemyStats(600,90,0,70,60,0,10,-10,1744,146,2);
             enemy.SetAnimator("Animations/Enemy/Other/Sphere/Sphere");
             enemy.anim.SetBool("IsBravo", true);
             enemy.SetSkillSet(513,514,301,303,308,314,405,408,409,456);

@@ -137,6 +137,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TheChaosStarOfGroup163SurvivesAHitOfMoreThan60()
+        {
+            using Play play = Battle(163, 1);
+            Party.players[0].atk = 400;
+            Party.players[0].spd = 200;
+            play.Game.Do("space down space wait 2.5");
+            Enemy star = Turn.GetEnemy(1);
+            Assert.True(play.Saw("enemyLabel1: " + (star.maxHp - star.hp)));
+            Assert.True(star.maxHp - star.hp > 60);
+            Assert.True(star.hp > 0);
+            play.NoErrors();
+        }
+
+        [Fact]
         public void AParryHalvesOnlyTheParryingHerosShareOfAnAttackOnAll()
         {
             using Play play = Battle(165, 3);
